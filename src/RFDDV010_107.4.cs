@@ -527,6 +527,12 @@ namespace BRALETOR
                     }
 
                 }
+                // The current-frequency readout follows the sweep from its start frequency.
+                Curr_Freq = Convert.ToDouble(strf.STRF);
+                textBox_Sweep_CF.Visible = true;
+                button_SwStart.Enabled = false;
+                button_SwStop.Enabled = true;
+                SweepTimer.Start();
             }
             catch (Exception ex)
             {
@@ -847,6 +853,11 @@ namespace BRALETOR
                 button_Pulse_Stop.Enabled = true;
                 button_Pulse_Start.Enabled = false;
             }
+        }
+
+        private void button_Pulse_Stop_Click(object sender, EventArgs e)
+        {
+            Pulse_Dis(sender, e);
         }
     }
 }

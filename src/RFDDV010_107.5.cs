@@ -89,25 +89,27 @@ namespace BRALETOR
         {
 
 
+            // Shared by the single, sweep and pulse schedules: it works on the sender's time box.
+            TextBox textBox = (TextBox)sender;
             try
             {
-                string Stimetxt = textBox_P_Sch_T.Text;
+                string Stimetxt = textBox.Text;
 
                 // Only a full 8-character "HH:MM:SS" value is checked; partial input is left alone
                 // while typing. An invalid full value is replaced with the latest valid time.
-                if (textBox_P_Sch_T.Text.Length == 8 && !IsValidTime(Stimetxt))
+                if (textBox.Text.Length == 8 && !IsValidTime(Stimetxt))
                 {
                     MessageBox.Show(" Please enter a valid time.\n Valid input time is between '00:00:00' to '23:59:59'.", "Invalid time value.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    textBox_P_Sch_T.Text = "23:59:59";
+                    textBox.Text = "23:59:59";
                 }
 
                 // The caret position is read before the text is rebuilt. Adding or removing a
                 // colon shifts the characters, so the caret is moved by one to stay next to the
                 // digit just typed.
-                int selePos = textBox_P_Sch_T.SelectionStart;
+                int selePos = textBox.SelectionStart;
                 // Strips every colon and puts them back after the 2nd and 4th digit. Example:
                 // "123456" becomes "12:34:56", and "1234" becomes "12:34".
-                string s = textBox_P_Sch_T.Text.Replace(":", "");
+                string s = textBox.Text.Replace(":", "");
                 string val = "";
                 for (int i = 0; i < s.Length; i++)
                 {
@@ -115,13 +117,13 @@ namespace BRALETOR
                         val += ":";
                     val += s[i].ToString();
                 }
-                textBox_P_Sch_T.Text = val;
+                textBox.Text = val;
                 int cur_pos = selePos;
                 if (val.Length < selePos && selePos > 2 && selePos <= 5)
                     cur_pos -= 1;
                 else if (val.Length >= selePos && selePos > 2 && selePos >= 3)
                     cur_pos += 1;
-                textBox_P_Sch_T.SelectionStart = cur_pos;
+                textBox.SelectionStart = cur_pos;
             }
             catch (Exception ex)
             {
@@ -134,7 +136,7 @@ namespace BRALETOR
 
             // Eight characters is the full "HH:MM:SS" length. Only digits and Backspace get
             // through; colons come from TextChanged, never from the keyboard.
-            if (textBox_P_Sch_T.Text.Length >= 8 && e.KeyChar != (char)Keys.Back)
+            if (((TextBox)sender).Text.Length >= 8 && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }
@@ -147,17 +149,39 @@ namespace BRALETOR
 
         private void pictureBox_P_i_MouseHover(object sender, EventArgs e)
         {
-            toolTip2.SetToolTip(pictureBox_P_i, "Time format 24 hours (HH:MM:SS)");
+            toolTip2.SetToolTip((Control)sender, "Time format 24 hours (HH:MM:SS)");
         }
 
         private void button_P_Target_set_Click(object sender, EventArgs e)
+        {
+            Target_set(textBox_P_Sch_T, button_P_Target_set, checkBox_p_sch);
+        }
+
+        private void button_si_Target_set_Click(object sender, EventArgs e)
+        {
+            Target_set(textBox_si_Sch_T, button_si_Target_set, checkBox_si_sch);
+        }
+
+        private void button_sw_Target_set_Click(object sender, EventArgs e)
+        {
+            // The interval between multi-range segments is locked too; pictureBox6_Click unlocks it.
+            if (Target_set(textBox_sw_Sch_T, button_sw_Target_set, checkBox_sw_sch))
+            {
+                numericUpDown1.Enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// Shared by the Set buttons of the three schedules; true once a time is confirmed.
+        /// </summary>
+        private bool Target_set(TextBox textBox, Button button, CheckBox checkBox)
         {
 
             DateTime targetTime1;
 
             // A time-only string parses to that time on today's date, so a time already past today
             // is rejected here rather than carried over to tomorrow.
-            if (DateTime.TryParse(textBox_P_Sch_T.Text, out targetTime1))
+            if (DateTime.TryParse(textBox.Text, out targetTime1))
             {
                 if (targetTime1 <= DateTime.Now)
                 {
@@ -174,16 +198,109 @@ namespace BRALETOR
                         targetTime = targetTime1;
                         timer2.Start();
 
-                        button_P_Target_set.Enabled = false;
-                        textBox_P_Sch_T.Enabled = false;
-                        checkBox_p_sch.Enabled = false;
-                        button_P_Target_set.BackColor = System.Drawing.Color.LightGray;
+                        button.Enabled = false;
+                        textBox.Enabled = false;
+                        checkBox.Enabled = false;
+                        button.BackColor = System.Drawing.Color.LightGray;
+                        return true;
                     }
                 }
             }
             else
                 MessageBox.Show("Invalid time format entered!");
+            return false;
+        }
 
+        /// <summary>
+        /// True for "HH:MM:SS" from 00:00:00 to 23:59:59.
+        /// </summary>
+        private bool IsValidTime(string time)
+        {
+            DateTime t;
+            return DateTime.TryParseExact(time, "HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out t);
+        }
+
+        /// <summary>
+        /// Counts down to targetTime in the Time Left box of the schedule in use, then starts its run.
+        /// </summary>
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+            TimeSpan left = targetTime - DateTime.Now;
+            TextBox timeLeft = SWEEP ? textBox_sw_rt : PULSE ? textBox_P_rt : textBox_si_rt;
+            timeLeft.Text = left > TimeSpan.Zero ? left.ToString(@"hh\:mm\:ss") : "00:00:00";
+            if (left > TimeSpan.Zero)
+            {
+                return;
+            }
+            if (SWEEP)
+            {
+                // Multi range: each later tick starts the next segment, numericUpDown1 seconds
+                // apart; button_SwStart_Click stops timer2 after the last.
+                if (comboBox_SWtype.SelectedIndex == 1)
+                {
+                    timer2.Interval = Convert.ToInt32(numericUpDown1.Value) * 1000;
+                }
+                else
+                {
+                    timer2.Stop();
+                }
+                button_SwStart_Click(sender, e);
+            }
+            else if (PULSE)
+            {
+                timer2.Stop();
+                button_Pulse_Start_Click(sender, e);
+            }
+            else if (rfCounter == 0)
+            {
+                // RF goes on once; pictureBox7_Click clears rfCounter.
+                rfCounter++;
+                RF_Toggle_1(sender, e);
+            }
+        }
+
+        private void checkBox_si_sch_CheckedChanged(object sender, EventArgs e)
+        {
+            // Like the pulse schedule: while it is armed, the single-mode settings, RF buttons,
+            // mode selection and export/import are locked.
+            bool on = checkBox_si_sch.Checked;
+            sch = on;
+            if (!on)
+            {
+                pictureBox7_Click(sender, e);
+            }
+            foreach (Control c in new Control[] { label_si_Target_T, textBox_si_Sch_T, button_si_Target_set, label_si_sch, label_si_remainingT, label_si_rt, textBox_si_rt, pictureBox_si_rst })
+            {
+                c.Visible = on;
+            }
+            button_RF.Visible = button_freqUp.Visible = button_freqDown.Visible = !on;
+            foreach (Control c in new Control[] { textBox_Single_CF, comboBox_Single_CF, textBox_Single_stp, comboBox_Single_stp, comboBox_mode, radioButton_Single, radioButton_Sweep, radioButton_Pulse, button_Save })
+            {
+                c.Enabled = !on;
+            }
+            button_Save.BackColor = on ? System.Drawing.Color.Silver : System.Drawing.Color.FromArgb(244, 244, 242);
+        }
+
+        private void checkBox_sw_sch_CheckedChanged(object sender, EventArgs e)
+        {
+            // The same for the sweep schedule, which also shows the interval between multi-range
+            // segments (label8, label9, numericUpDown1).
+            bool on = checkBox_sw_sch.Checked;
+            sch = on;
+            if (!on)
+            {
+                pictureBox6_Click(sender, e);
+            }
+            foreach (Control c in new Control[] { label_sw_Target_T, textBox_sw_Sch_T, button_sw_Target_set, pictureBox_sw_i, label_sw_sch, label_sw_remainingT, label_sw_rt, textBox_sw_rt, pictureBox_sw_rst, label8, label9, numericUpDown1 })
+            {
+                c.Visible = on;
+            }
+            button_SwStart.Visible = button_SwStop.Visible = !on;
+            foreach (Control c in new Control[] { panel_1, panel_2, panel_3, panel_4, panel_5, panel_Sw_Nfrg, textBox_Sweep_time, comboBox_Sweep_Swt, comboBox_SWtype, radioButton_Sw_CC, radioButton_Sw_FC, textBox_Sweep_NOC2, comboBox_mode, radioButton_Single, radioButton_Sweep, radioButton_Pulse, button_Save })
+            {
+                c.Enabled = !on;
+            }
+            button_Save.BackColor = on ? System.Drawing.Color.Silver : System.Drawing.Color.FromArgb(244, 244, 242);
         }
 
         private async void pictureBox6_Click(object sender, EventArgs e)
@@ -521,7 +638,7 @@ namespace BRALETOR
         {
             using (SaveFileDialog saveFileDialog = new SaveFileDialog())
             {
-                saveFileDialog.Filter = "SELVIBEX File (*.selvibex)|*.selvibex";
+                saveFileDialog.Filter = "RFME Files (*.rfme)|*.rfme";
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     // Kept in the field so later code can refer to the file last saved.

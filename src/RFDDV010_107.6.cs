@@ -218,6 +218,96 @@ namespace BRALETOR
 
         }
 
+        private void groupBox1_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void groupBox3_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void groupBox_UserManual_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label10_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label_date2_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label_SweepSTP_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void panel_SWEEP_startstop_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void pictureBox3_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void pictureBox_constatus1_Green_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void pictureBox_constatus1_Red_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox_EUT_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox_Comments_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox_Approved_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox_temp_ValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void textBox_Humidity_ValueChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void RFDDV010_107_Activated(object sender, EventArgs e)
+        {
+
+        }
+
+        private void Form1_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
         private void pictureBox_si_i_Click(object sender, EventArgs e)
         {
             // The tip is attached only on click. Hovering before the first click shows nothing
@@ -229,7 +319,7 @@ namespace BRALETOR
 
         private void pictureBox_P_i_Click(object sender, EventArgs e)
         {
-            toolTip2.SetToolTip(pictureBox_P_i, "Time format 24 hours (HH:MM:SS)");
+            toolTip2.SetToolTip((Control)sender, "Time format 24 hours (HH:MM:SS)");
         }
 
         private void pictureBox7_Click_1(object sender, EventArgs e)

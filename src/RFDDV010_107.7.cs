@@ -89,6 +89,7 @@ namespace BRALETOR
             this.button_freqDown = new System.Windows.Forms.Button();
             this.button_freqUp = new System.Windows.Forms.Button();
             this.button_SELVIBEX = new System.Windows.Forms.Button();
+            this.button_RFME = new System.Windows.Forms.Button();
             this.panel_SS_onoff = new System.Windows.Forms.Panel();
             this.button_SS_OnOffswitch = new System.Windows.Forms.Button();
             this.button_SS_pwrOn = new System.Windows.Forms.Button();

@@ -226,7 +226,7 @@ namespace BRALETOR
             this.pictureBox_si_i.TabIndex = 134;
             this.pictureBox_si_i.TabStop = false;
             this.pictureBox_si_i.Click += new EventHandler(this.pictureBox_si_i_Click);
-            this.pictureBox_si_i.MouseHover += new EventHandler(this.pictureBox_si_i_MouseHover);
+            this.pictureBox_si_i.MouseHover += new EventHandler(this.pictureBox_P_i_MouseHover);
             //
             // label_si_Target_T
             //
@@ -267,8 +267,8 @@ namespace BRALETOR
             this.textBox_si_Sch_T.TabIndex = 131;
             this.textBox_si_Sch_T.Text = "00:00:00";
             this.textBox_si_Sch_T.TextAlign = HorizontalAlignment.Center;
-            this.textBox_si_Sch_T.TextChanged += new EventHandler(this.textBox_si_Sch_T_TextChanged);
-            this.textBox_si_Sch_T.KeyPress += new KeyPressEventHandler(this.textBox_si_Sch_T_KeyPress);
+            this.textBox_si_Sch_T.TextChanged += new EventHandler(this.textBox_P_Sch_T_TextChanged);
+            this.textBox_si_Sch_T.KeyPress += new KeyPressEventHandler(this.textBox_P_Sch_T_KeyPress);
             // 
             // checkBox_si_sch 
             // 
@@ -920,8 +920,8 @@ namespace BRALETOR
             this.pictureBox_sw_i.SizeMode = PictureBoxSizeMode.Zoom;
             this.pictureBox_sw_i.TabIndex = 129;
             this.pictureBox_sw_i.TabStop = false;
-            this.pictureBox_sw_i.Click += new EventHandler(this.pictureBox_sw_i_Click);
-            this.pictureBox_sw_i.MouseHover += new EventHandler(this.pictureBox_sw_i_MouseHover);
+            this.pictureBox_sw_i.Click += new EventHandler(this.pictureBox_P_i_Click);
+            this.pictureBox_sw_i.MouseHover += new EventHandler(this.pictureBox_P_i_MouseHover);
             // 
             // textBox_Sweep_amp 
             // 
@@ -1052,8 +1052,8 @@ namespace BRALETOR
             this.textBox_sw_Sch_T.TabIndex = 124;
             this.textBox_sw_Sch_T.Text = "00:00:00";
             this.textBox_sw_Sch_T.TextAlign = HorizontalAlignment.Center;
-            this.textBox_sw_Sch_T.TextChanged += new EventHandler(this.textBox_sw_Sch_T_TextChanged);
-            this.textBox_sw_Sch_T.KeyPress += new KeyPressEventHandler(this.textBox_sw_Sch_T_KeyPress);
+            this.textBox_sw_Sch_T.TextChanged += new EventHandler(this.textBox_P_Sch_T_TextChanged);
+            this.textBox_sw_Sch_T.KeyPress += new KeyPressEventHandler(this.textBox_P_Sch_T_KeyPress);
             // 
             // label_SweepAMPL 
             // 

@@ -669,7 +669,9 @@ namespace BRALETOR
             //tooltip
             this.toolTip1.Draw += new DrawToolTipEventHandler(this.toolTip1_Draw);
             this.toolTip1.Popup += new PopupEventHandler(this.toolTip1_Popup);
+            this.timer1.Enabled = true;
             this.timer1.Interval = 1000;
+            this.timer2.Interval = 1000;
             this.timer1.Tick += new EventHandler(this.timer1_Tick);
             this.timer2.Tick += new EventHandler(this.timer2_Tick);
             //tooltip

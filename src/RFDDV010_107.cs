@@ -14,6 +14,68 @@ namespace BRALETOR
 {
     public partial class RFDDV010_107 : Form
     {
+        public RFDDV010_107()
+        {
+            InitializeComponent();
+            SweepTimer = new Timer(components) { Interval = 1 };
+            SweepTimer.Tick += (s, e) => SweepUI(s, 0);
+            // Mono's SerialPort never raises DataReceived: there a timer hands on what the device sent.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                Timer serialPoll = new Timer(components) { Interval = 20, Enabled = true };
+                serialPoll.Tick += (s, e) =>
+                {
+                    try
+                    {
+                        if (USB1.IsOpen && USB1.BytesToRead > 0)
+                        {
+                            USB1_DataReceived(USB1, null);
+                        }
+                    }
+                    catch
+                    {
+
+                    }
+                };
+            }
+        }
+
+        // Frequency limits of the instrument and the range bounds INIT_SET derives from them
+        private decimal _Start_Freq, _Stop_Freq;
+        private decimal RG_1_1, RG_1_2;
+        private decimal RG_2_1, RG_2_2, RG_2_3, RG_2_4;
+        private decimal RG_3_1, RG_3_2, RG_3_3, RG_3_4, RG_3_5, RG_3_6;
+        private decimal RG_4_1, RG_4_2, RG_4_3, RG_4_4, RG_4_5, RG_4_6, RG_4_7, RG_4_8;
+        private decimal RG_5_1, RG_5_2, RG_5_3, RG_5_4, RG_5_5, RG_5_6, RG_5_7, RG_5_8, RG_5_9, RG_5_10;
+        // Panel values kept in the unit of each combo's index 0
+        private decimal SI_CF, SI_ST, SW_T, P_CF, T_ON, T_OFF;
+        private double Curr_Freq, stp;
+        private int portSS, readPort, serialPortSSFlag, multi_cntr, Sweep_CC, NOC, Pulse_Cntr, rfCounter;
+        private bool SWEEP, PULSE, sch, memRecall, mouseDown, communicationBegin;
+        private string[] portList;
+        private string jsonFilePath;
+        private DateTime targetTime;
+        private Timer SweepTimer;
+        // Replies from the device not yet ended by ';'
+        private string received = "";
+        // Long-press delay of the frequency boxes, in ms
+        private const int Delay = 500;
+
+        private bool InLoginForm
+        {
+            get { return tabControl1.SelectedTab == tabPage1; }
+        }
+
+        // Values one handler sets for a command handler queued with BeginInvoke
+        private static class freq { public static string Frequency; }
+        private static class DD_freq { public static string DDFrequency; }
+        private static class fstp { public static string FSTP; }
+        private static class strf { public static string STRF; }
+        private static class stpf { public static string STPF; }
+        private static class swtm { public static string SWTM; }
+        private static class ton { public static string TON; }
+        private static class toff { public static string TOFF; }
+
         // RF Toggle (ON / OFF) ////////////////
         private void RF_Toggle_1(object sender, EventArgs e)
         {
@@ -37,6 +99,94 @@ namespace BRALETOR
             }
         }
         // TEXT BOX SINGLEMODE /////////////////
+        private void RF_Toggle_0(object sender, EventArgs e)
+        {
+            try
+            {
+                if (portSS == 1)
+                {
+                    USB1.Write("#RF " + "0" + ";");
+
+                    rfOnLED.Visible = false;
+                    rfOffLED.Visible = true;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void button_RF_Click(object sender, EventArgs e)
+        {
+            if (rfOnLED.Visible)
+            {
+                RF_Toggle_0(sender, e);
+            }
+            else
+            {
+                RF_Toggle_1(sender, e);
+            }
+        }
+
+        // The step goes to the instrument with the direction, and the shown frequency moves one step.
+        private void button_freqUp_Click(object sender, EventArgs e)
+        {
+            fstp.FSTP = Convert.ToString(textBox_Single_stp.Value);
+            Fstp_Chng(sender, e);
+            INCR(sender, e);
+            textBox_Single_CF.UpButton();
+        }
+
+        private void button_freqDown_Click(object sender, EventArgs e)
+        {
+            fstp.FSTP = Convert.ToString(textBox_Single_stp.Value);
+            Fstp_Chng(sender, e);
+            DECR(sender, e);
+            textBox_Single_CF.DownButton();
+        }
+
+        /* Centre frequency: DD_freq holds Hz (single mode), freq the pulse box value in its unit.
+        */
+        private void Freq_Chng(object sender, EventArgs e)
+        {
+            try
+            {
+                if (portSS == 1)
+                {
+                    USB1.Write("#FREQ " + Convert.ToString(Convert.ToDouble(freq.Frequency)) + (comboBox_Pulse_CF.SelectedIndex == 1 ? " M;" : " K;"));
+                }
+            }
+            catch
+            {
+
+            }
+        }
+
+        private void DD_Freq_Chng(object sender, EventArgs e)
+        {
+            try
+            {
+                if (portSS == 1)
+                {
+                    USB1.Write("#FREQ " + Convert.ToString(Convert.ToDouble(DD_freq.DDFrequency)) + " H;");
+                }
+            }
+            catch
+            {
+
+            }
+        }
+
+        // Runs on a pool thread: sends the stored single-mode frequency, then lets each new one go out.
+        private void Begincommunication()
+        {
+            DD_freq.DDFrequency = freq.Frequency;
+            DD_Freq_Chng(this, EventArgs.Empty);
+            serialPortSSFlag = 3;
+            communicationBegin = true;
+        }
+
 
         // Freq update function
         private void Fstp_Chng(object sender, EventArgs e)
@@ -275,6 +425,12 @@ namespace BRALETOR
             // Save is locked and greyed together with the inputs.
             button_Save.Enabled = false;
             button_Save.BackColor = Color.Silver;
+
+            // Finite cycles end once the count reaches the target.
+            if (radioButton_Pulse_FC.Checked && Pulse_Cntr >= textBox_Pulse_NOC_1.Value)
+            {
+                Pulse_Dis(sender, e);
+            }
         }
 
         private void Pulse_Dis(object sender, EventArgs e)
@@ -538,6 +694,42 @@ namespace BRALETOR
         }
 
         /////////////////// On Connection ///////////////
+        // Replies from the device: "#DEVI 100;" answers the identify query, "#TRGR 0;" reports that
+        // a sweep finished and "#CYCL n;" that pulse cycle n ended. Each is handled on the UI thread.
+        private void USB1_DataReceived(object sender, SerialDataReceivedEventArgs e)
+        {
+            try
+            {
+                received += USB1.ReadExisting();
+                while (received.Contains(";"))
+                {
+                    string reply = received.Substring(0, received.IndexOf(';')).Trim();
+                    received = received.Substring(received.IndexOf(';') + 1);
+                    this.BeginInvoke((MethodInvoker)delegate
+                    {
+                        if (readPort == 0 && reply.StartsWith("#DEVI"))
+                        {
+                            readPort = 1;
+                            portSS = 1;
+                            Limit_RFSS_R1();
+                        }
+                        else if (reply == "#TRGR 0")
+                        {
+                            Sweep_Dis(this, EventArgs.Empty);
+                        }
+                        else if (reply.StartsWith("#CYCL"))
+                        {
+                            Pulse_En(this, EventArgs.Empty);
+                        }
+                    });
+                }
+            }
+            catch
+            {
+
+            }
+        }
+
         public void Limit_RFSS_R1()
         {
             // The relative file name resolves against the current directory. Play returns at once,
@@ -688,6 +880,70 @@ namespace BRALETOR
         }
         private void ConverttemperatureC(object sender, EventArgs e)
         {
+            // Index 0 is degrees C with the designer's 0-100 range, index 1 degrees F with the same
+            // span, 32-212; the range tells which unit the value is in.
+            decimal t = textBox_temp.Value;
+            if (comboBoxUnit.SelectedIndex == 1 && textBox_temp.Maximum == 100)
+            {
+                textBox_temp.Maximum = 212;
+                textBox_temp.Value = Math.Round(t * 9 / 5 + 32, 2);
+                textBox_temp.Minimum = 32;
+            }
+            else if (comboBoxUnit.SelectedIndex == 0 && textBox_temp.Maximum == 212)
+            {
+                textBox_temp.Minimum = 0;
+                textBox_temp.Value = Math.Round((t - 32) * 5 / 9, 2);
+                textBox_temp.Maximum = 100;
+            }
+        }
+
+        private void comboBoxUnit_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ConverttemperatureC(sender, e);
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            label_time2.Text = DateTime.Now.ToString("HH:mm:ss");
+            label_date2.Text = DateTime.Now.ToString("dd-MM-yyyy");
+        }
+
+        private void button_NEXT_Click(object sender, EventArgs e)
+        {
+            // The fields marked * must be filled before the Signal Source tab opens.
+            string missing = "";
+            if (textBox_temp.Text.Trim() == "") missing += "\n Temperature";
+            if (textBox_Humidity.Text.Trim() == "") missing += "\n Humidity";
+            if (textBox_Sr.Text.Trim() == "") missing += "\n Serial Number";
+            if (textBox_EUT.Text.Trim() == "") missing += "\n Testing of";
+            if (missing != "")
+            {
+                MessageBox.Show("Please fill in the mandatory details:" + missing, "Mandatory details", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            else
+            {
+                tabControl1.SelectedTab = tabPage2;
+            }
+        }
+
+        private void button_User_Npg_Click(object sender, EventArgs e)
+        {
+            PDF_UserManual.gotoNextPage();
+        }
+
+        private void button_User_Ppg_Click(object sender, EventArgs e)
+        {
+            PDF_UserManual.gotoPreviousPage();
+        }
+
+        private void button_App_Npg_Click(object sender, EventArgs e)
+        {
+            PDF_AppNotes.gotoNextPage();
+        }
+
+        private void button_App_Ppg_Click(object sender, EventArgs e)
+        {
+            PDF_AppNotes.gotoPreviousPage();
         }
 
         /// <summary>
@@ -745,13 +1001,13 @@ namespace BRALETOR
                     button_freqUp.Visible = true;
                     button_freqDown.Visible = true;
 
-                    button_Sigle_Target_set.Visible = false;
-                    pictureBox0.Visible = true;
-                    label_sch.Visible = false;
-                    label_remainingT.Visible = false;
-                    label_rT.Visible = false;
-                    textBox_S_rT.Visible = false;
-                    pictureBox_S_rst.Visible = false;
+                    button_si_Target_set.Visible = false;
+                    pictureBox_si_i.Visible = true;
+                    label_si_sch.Visible = false;
+                    label_si_remainingT.Visible = false;
+                    label_si_rt.Visible = false;
+                    textBox_si_rt.Visible = false;
+                    pictureBox_si_rst.Visible = false;
 
 
                     try
@@ -771,17 +1027,17 @@ namespace BRALETOR
                     }
 
                     textBox_Single_CF.Select();
-                    checkBox_s_sch.Checked = false;
+                    checkBox_si_sch.Checked = false;
 
-                    label_Target_T.Visible = false;
-                    textBox_S_Sch_T.Visible = false;
-                    button_Sigle_Target_set.Visible = false;
-                    pictureBox0.Visible = true;
-                    label_sch.Visible = false;
-                    label_remainingT.Visible = false;
-                    label_rT.Visible = false;
-                    textBox_S_rT.Visible = false;
-                    pictureBox_S_rst.Visible = false;
+                    label_si_Target_T.Visible = false;
+                    textBox_si_Sch_T.Visible = false;
+                    button_si_Target_set.Visible = false;
+                    pictureBox_si_i.Visible = true;
+                    label_si_sch.Visible = false;
+                    label_si_remainingT.Visible = false;
+                    label_si_rt.Visible = false;
+                    textBox_si_rt.Visible = false;
+                    pictureBox_si_rst.Visible = false;
 
                 }
             }
