@@ -362,8 +362,24 @@ namespace BRALETOR
         private void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // On .NET Framework, Process.Start with a URL opens it in the default browser.
-            Process.Start("https://instagram.com/example_company");
+            OpenLink("https://instagram.com/example_company");
             linkLabel3.LinkVisited = true;
+        }
+
+        /// <summary>
+        /// Mono's Process.Start does not hand a URL on to the desktop's opener, so there xdg-open is
+        /// started with it.
+        /// </summary>
+        private static void OpenLink(string url)
+        {
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                Process.Start("xdg-open", url);
+            }
+            else
+            {
+                Process.Start(url);
+            }
         }
 
         private void label12_Click(object sender, EventArgs e)
@@ -373,26 +389,26 @@ namespace BRALETOR
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("https://www.company.example/");
+            OpenLink("https://www.company.example/");
             linkLabel1.LinkVisited = true;
         }
 
         private void linkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("https://www.youtube.com/@examplecompany/about");
+            OpenLink("https://www.youtube.com/@examplecompany/about");
             linkLabel4.LinkVisited = true;
         }
 
         private void linkLabel5_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("https://www.facebook.com/examplecompany");
+            OpenLink("https://www.facebook.com/examplecompany");
             linkLabel5.LinkVisited = true;
         }
 
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // A mailto target opens the default mail client.
-            Process.Start("mailto:info@company.example");
+            OpenLink("mailto:info@company.example");
             linkLabel2.LinkVisited = true;
         }
 

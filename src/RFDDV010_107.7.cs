@@ -712,6 +712,7 @@ namespace BRALETOR
             this.pictureBox_constatus1_Green.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox_constatus1_Green.TabIndex = 167;
             this.pictureBox_constatus1_Green.TabStop = false;
+            this.pictureBox_constatus1_Green.Visible = false;
             this.pictureBox_constatus1_Green.Click += new System.EventHandler(this.pictureBox_constatus1_Green_Click);
             // 
             // textBox2
