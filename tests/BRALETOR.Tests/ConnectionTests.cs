@@ -11,7 +11,7 @@ namespace BRALETOR.Tests
         {
             using (var rig = new Rig())
             {
-                Assert.Equal(new[] { "#DEVI 100 ?;" }, rig.Sent());
+                rig.Expect("#DEVI 100 ?;");
                 Assert.Contains("Connection Status: Device recognized successfully.", rig.Dialogs);
                 Assert.True(rig.Control<PictureBox>("pictureBox_constatus1_Green").Visible);
                 Assert.False(rig.Control<PictureBox>("pictureBox_constatus1_Red").Visible);

@@ -80,6 +80,14 @@ namespace BRALETOR.Tests
             control.GetType().GetMethod(onEvent, Any, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
 
+        /// <summary>Waits for the device to receive these commands next, and nothing else.</summary>
+        public void Expect(params string[] commands)
+        {
+            Until(() => File.ReadAllLines(Log).Length >= seen + commands.Length);
+            Pump(100);
+            Assert.Equal(commands, Sent());
+        }
+
         /// <summary>The commands the device received since the call before.</summary>
         public string[] Sent()
         {
