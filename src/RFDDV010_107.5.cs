@@ -238,7 +238,7 @@ namespace BRALETOR
                 // apart; button_SwStart_Click stops timer2 after the last.
                 if (comboBox_SWtype.SelectedIndex == 1)
                 {
-                    timer2.Interval = Convert.ToInt32(numericUpDown1.Value) * 1000;
+                    timer2.Interval = Convert.ToInt32(numericUpDown1.Value * 1000);
                 }
                 else
                 {
