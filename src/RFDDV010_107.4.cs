@@ -216,7 +216,7 @@ namespace BRALETOR
                 if (!memRecall)
                 {
                     double swtm2 = Convert.ToDouble(SW_T);
-                    double stp = swtm2;
+                    stp = swtm2;
                     // The step is the frequency span divided by sweep time. For example, STRF =
                     // 100, STPF = 1100 and SW_T = 500 give stp = 2. The step box then shows 2000
                     // and the step count is 1000 / 2 = 500.
@@ -529,6 +529,7 @@ namespace BRALETOR
                 }
                 // The current-frequency readout follows the sweep from its start frequency.
                 Curr_Freq = Convert.ToDouble(strf.STRF);
+                sweepClock = DateTime.Now;
                 textBox_Sweep_CF.Visible = true;
                 button_SwStart.Enabled = false;
                 button_SwStop.Enabled = true;

@@ -17,8 +17,15 @@ namespace BRALETOR
         public RFDDV010_107()
         {
             InitializeComponent();
-            SweepTimer = new Timer(components) { Interval = 1 };
-            SweepTimer.Tick += (s, e) => SweepUI(s, 0);
+            // SweepUI advances the readout by one millisecond of the sweep: each tick catches up with the clock.
+            SweepTimer = new Timer(components) { Interval = 10 };
+            SweepTimer.Tick += (s, e) =>
+            {
+                for (; sweepClock < DateTime.Now && SweepTimer.Enabled; sweepClock = sweepClock.AddMilliseconds(1))
+                {
+                    SweepUI(s, 0);
+                }
+            };
             // Mono's SerialPort never raises DataReceived: there a timer hands on what the device sent.
             if (Type.GetType("Mono.Runtime") != null)
             {
@@ -54,7 +61,7 @@ namespace BRALETOR
         private bool SWEEP, PULSE, sch, memRecall, mouseDown, communicationBegin;
         private string[] portList;
         private string jsonFilePath;
-        private DateTime targetTime;
+        private DateTime targetTime, sweepClock;
         private Timer SweepTimer;
         // Replies from the device not yet ended by ';'
         private string received = "";
@@ -129,21 +136,32 @@ namespace BRALETOR
             }
         }
 
-        // The step goes to the instrument with the direction, and the shown frequency moves one step.
         private void button_freqUp_Click(object sender, EventArgs e)
         {
-            fstp.FSTP = Convert.ToString(textBox_Single_stp.Value);
-            Fstp_Chng(sender, e);
-            INCR(sender, e);
-            textBox_Single_CF.UpButton();
+            Freq_Step(sender, e, 1);
         }
 
         private void button_freqDown_Click(object sender, EventArgs e)
         {
+            Freq_Step(sender, e, -1);
+        }
+
+        // The step goes to the instrument with the direction, and the shown frequency moves one
+        // step (SI_ST, in Hz) within the box's range.
+        private void Freq_Step(object sender, EventArgs e, int direction)
+        {
             fstp.FSTP = Convert.ToString(textBox_Single_stp.Value);
             Fstp_Chng(sender, e);
-            DECR(sender, e);
-            textBox_Single_CF.DownButton();
+            if (direction > 0)
+            {
+                INCR(sender, e);
+            }
+            else
+            {
+                DECR(sender, e);
+            }
+            decimal unit = comboBox_Single_CF.SelectedIndex == 2 ? 1000000 : comboBox_Single_CF.SelectedIndex == 1 ? 1000 : 1;
+            textBox_Single_CF.Value = Math.Max(textBox_Single_CF.Minimum, Math.Min(textBox_Single_CF.Maximum, textBox_Single_CF.Value + direction * SI_ST / unit));
         }
 
         /* Centre frequency: DD_freq holds Hz (single mode), freq the pulse box value in its unit.

@@ -49,14 +49,15 @@ namespace BRALETOR.Tests
             {
                 var cf = rig.Control<NumericUpDown>("textBox_Single_CF");
                 rig.Control<NumericUpDown>("textBox_Single_stp").Value = 500;
-                cf.Value = 10000;
-                rig.Expect("#FREQ 10000 H;");
                 rig.Control<Button>("button_freqUp").PerformClick();
-                Assert.Equal(10500m, cf.Value);
-                rig.Expect("#FSTP 0.5 M;", "#DIRC 1;", "#FREQ 10500 H;");
+                Assert.Equal(501m, cf.Value);
+                rig.Expect("#FSTP 0.5 M;", "#DIRC 1;", "#FREQ 501 H;");
+                rig.Control<ComboBox>("comboBox_Single_CF").SelectedIndex = 1;
+                rig.Pump(200);
+                rig.Sent();
                 rig.Control<Button>("button_freqDown").PerformClick();
-                Assert.Equal(10000m, cf.Value);
-                rig.Expect("#FSTP 0.5 M;", "#DIRC 0;", "#FREQ 10000 H;");
+                Assert.Equal(0.001m, cf.Value);
+                rig.Expect("#FSTP 0.5 M;", "#DIRC 0;", "#FREQ 1 H;");
             }
         }
 

@@ -40,7 +40,7 @@ namespace BRALETOR.Tests
                 var start = rig.Control<Button>("button_SwStart");
                 var readout = rig.Control<NumericUpDown>("textBox_Sweep_CF");
                 start.PerformClick();
-                rig.Until(() => readout.Visible && readout.Value > 0.001m);
+                rig.Until(() => readout.Visible && readout.Value > 90);
                 Assert.False(start.Enabled);
                 rig.Until(() => rig.Control<NumericUpDown>("textBox_Sweep_NOC1").Value >= 2);
                 rig.Pump(300);
