@@ -105,7 +105,6 @@ namespace BRALETOR
                 MessageBox.Show(ex.Message);
             }
         }
-        // TEXT BOX SINGLEMODE /////////////////
         private void RF_Toggle_0(object sender, EventArgs e)
         {
             try
@@ -205,6 +204,7 @@ namespace BRALETOR
             communicationBegin = true;
         }
 
+        // TEXT BOX SINGLEMODE /////////////////
 
         // Freq update function
         private void Fstp_Chng(object sender, EventArgs e)
