@@ -310,8 +310,7 @@ namespace BRALETOR
 
         private void pictureBox_si_i_Click(object sender, EventArgs e)
         {
-            // The tip is attached only on click. Hovering before the first click shows nothing
-            // from this handler.
+            // Hovering sets the same tip through pictureBox_P_i_MouseHover.
             toolTip2.SetToolTip(pictureBox_si_i,"Time format 24 hours (HH:MM:SS)");
         }
 
