@@ -227,11 +227,12 @@ namespace BRALETOR
         {
             TimeSpan left = targetTime - DateTime.Now;
             TextBox timeLeft = SWEEP ? textBox_sw_rt : PULSE ? textBox_P_rt : textBox_si_rt;
-            timeLeft.Text = left > TimeSpan.Zero ? left.ToString(@"hh\:mm\:ss") : "00:00:00";
             if (left > TimeSpan.Zero)
             {
+                timeLeft.Text = left.ToString(@"hh\:mm\:ss");
                 return;
             }
+            timeLeft.Text = "00:00:00";
             if (SWEEP)
             {
                 // Multi range: each later tick starts the next segment, numericUpDown1 seconds

@@ -8,9 +8,7 @@ namespace BRALETOR.Tests
         private static Rig InPulseMode()
         {
             var rig = new Rig();
-            rig.Control<TabControl>("tabControl1").SelectedIndex = 1;
-            rig.Sent();
-            rig.Control<RadioButton>("radioButton_Pulse").Checked = true;
+            rig.Choose("radioButton_Pulse");
             rig.Expect("#RF 0;", "#FREQ 1 K;");
             rig.Control<NumericUpDown>("textBox_Pulse_Ton").Value = 100;
             rig.Control<NumericUpDown>("textBox_Pulse_CF").Value = 2500;

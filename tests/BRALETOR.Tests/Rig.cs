@@ -53,6 +53,14 @@ namespace BRALETOR.Tests
             }
         }
 
+        /// <summary>Opens the Signal Source tab and chooses a mode by its radio button, as the user does.</summary>
+        public void Choose(string modeRadio)
+        {
+            Control<TabControl>("tabControl1").SelectedIndex = 1;
+            Sent();
+            Control<RadioButton>(modeRadio).Checked = true;
+        }
+
         public T Control<T>(string name) where T : Control
         {
             return (T)Form.Controls.Find(name, true).Single();

@@ -41,8 +41,7 @@ namespace BRALETOR.Tests
         {
             using (var rig = new Rig())
             {
-                rig.Control<TabControl>("tabControl1").SelectedIndex = 1;
-                rig.Control<RadioButton>("radioButton_Pulse").Checked = true;
+                rig.Choose("radioButton_Pulse");
                 rig.Control<CheckBox>("checkBox_p_sch").Checked = true;
                 rig.Control<TextBox>("textBox_P_Sch_T").Text = "000000";
                 rig.Control<Button>("button_P_Target_set").PerformClick();
@@ -67,8 +66,7 @@ namespace BRALETOR.Tests
         {
             using (var rig = new Rig())
             {
-                rig.Control<TabControl>("tabControl1").SelectedIndex = 1;
-                rig.Control<RadioButton>("radioButton_Single").Checked = true;
+                rig.Choose("radioButton_Single");
                 rig.Until(() => rig.Get<bool>("communicationBegin"));
                 rig.Pump(200);
                 rig.Sent();
@@ -89,8 +87,7 @@ namespace BRALETOR.Tests
         {
             using (var rig = new Rig())
             {
-                rig.Control<TabControl>("tabControl1").SelectedIndex = 1;
-                rig.Control<RadioButton>("radioButton_Sweep").Checked = true;
+                rig.Choose("radioButton_Sweep");
                 rig.Control<NumericUpDown>("textBox_Sweep_time").Value = 100;
                 rig.Control<ComboBox>("comboBox_SWtype").SelectedIndex = 1;
                 rig.Pump(200);
@@ -110,8 +107,7 @@ namespace BRALETOR.Tests
         {
             using (var rig = new Rig())
             {
-                rig.Control<TabControl>("tabControl1").SelectedIndex = 1;
-                rig.Control<RadioButton>("radioButton_Pulse").Checked = true;
+                rig.Choose("radioButton_Pulse");
                 rig.Pump(200);
                 rig.Sent();
                 Schedule(rig, "p");

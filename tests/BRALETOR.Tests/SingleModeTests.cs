@@ -8,9 +8,7 @@ namespace BRALETOR.Tests
         private static Rig InSingleMode()
         {
             var rig = new Rig();
-            rig.Control<TabControl>("tabControl1").SelectedIndex = 1;
-            rig.Sent();
-            rig.Control<RadioButton>("radioButton_Single").Checked = true;
+            rig.Choose("radioButton_Single");
             rig.Until(() => rig.Get<bool>("communicationBegin"));
             rig.Expect("#RF 0;", "#FREQ 1 H;");
             return rig;

@@ -8,9 +8,7 @@ namespace BRALETOR.Tests
         private static Rig InSweepMode()
         {
             var rig = new Rig();
-            rig.Control<TabControl>("tabControl1").SelectedIndex = 1;
-            rig.Sent();
-            rig.Control<RadioButton>("radioButton_Sweep").Checked = true;
+            rig.Choose("radioButton_Sweep");
             rig.Expect("#TRGR 0;");
             rig.Control<NumericUpDown>("textBox_Sweep_time").Value = 100;
             return rig;
