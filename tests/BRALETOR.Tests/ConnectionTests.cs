@@ -28,8 +28,7 @@ namespace BRALETOR.Tests
         {
             using (var rig = new Rig(silent: true))
             {
-                rig.Pump(1000);
-                Assert.Equal("#DEVI 100 ?;", File.ReadAllText(rig.Log).Trim());
+                rig.Expect("#DEVI 100 ?;");
                 Assert.Equal(0, rig.Get<int>("portSS"));
                 Assert.True(rig.Control<PictureBox>("pictureBox_constatus1_Red").Visible);
                 Assert.False(rig.Control<PictureBox>("pictureBox_constatus1_Green").Visible);

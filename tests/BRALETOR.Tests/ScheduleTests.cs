@@ -68,8 +68,7 @@ namespace BRALETOR.Tests
             {
                 rig.Choose("radioButton_Single");
                 rig.Until(() => rig.Get<bool>("communicationBegin"));
-                rig.Pump(200);
-                rig.Sent();
+                rig.Expect("#RF 0;", "#FREQ 1 H;");
                 Schedule(rig, "si");
                 var left = rig.Control<TextBox>("textBox_si_rt");
                 rig.Until(() => left.Text.StartsWith("00:00:0"));
@@ -88,10 +87,9 @@ namespace BRALETOR.Tests
             using (var rig = new Rig())
             {
                 rig.Choose("radioButton_Sweep");
+                rig.Expect("#TRGR 0;");
                 rig.Control<NumericUpDown>("textBox_Sweep_time").Value = 100;
                 rig.Control<ComboBox>("comboBox_SWtype").SelectedIndex = 1;
-                rig.Pump(200);
-                rig.Sent();
                 Schedule(rig, "sw");
                 rig.Control<NumericUpDown>("numericUpDown1").Value = 0.5m;
                 Assert.True(rig.Control<Label>("label8").Visible);
@@ -108,8 +106,7 @@ namespace BRALETOR.Tests
             using (var rig = new Rig())
             {
                 rig.Choose("radioButton_Pulse");
-                rig.Pump(200);
-                rig.Sent();
+                rig.Expect("#RF 0;", "#FREQ 1 K;");
                 Schedule(rig, "p");
                 Assert.False(rig.Control<Button>("button_Pulse_Start").Visible);
                 rig.Expect("#FREQ 1 K;", "#TON 1000 m;", "#TOFF 1000 m;", "#TRGR 1;");

@@ -51,8 +51,7 @@ namespace BRALETOR.Tests
                 Assert.Equal(501m, cf.Value);
                 rig.Expect("#FSTP 0.5 M;", "#DIRC 1;", "#FREQ 501 H;");
                 rig.Control<ComboBox>("comboBox_Single_CF").SelectedIndex = 1;
-                rig.Pump(200);
-                rig.Sent();
+                rig.Expect("#FREQ 501 H;");
                 rig.Control<Button>("button_freqDown").PerformClick();
                 Assert.Equal(0.001m, cf.Value);
                 rig.Expect("#FSTP 0.5 M;", "#DIRC 0;", "#FREQ 1 H;");

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -37,12 +38,15 @@ namespace BRALETOR.Tests
             {
                 var start = rig.Control<Button>("button_SwStart");
                 var readout = rig.Control<NumericUpDown>("textBox_Sweep_CF");
+                // Long enough that Stop goes out before the device reports the sweep's end.
+                rig.Control<NumericUpDown>("textBox_Sweep_time").Value = 1000;
                 start.PerformClick();
                 rig.Until(() => readout.Visible && readout.Value > 90);
                 Assert.False(start.Enabled);
                 rig.Until(() => rig.Control<NumericUpDown>("textBox_Sweep_NOC1").Value >= 2);
-                rig.Pump(300);
+                // Stop only once a restart has sent its trigger.
                 rig.Sent();
+                rig.Until(() => rig.Sent().Contains("#TRGR 1;"));
                 rig.Control<Button>("button_SwStop").PerformClick();
                 rig.Expect("#TRGR 0;");
                 Assert.True(start.Enabled);
