@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using System.IO;
 using System;
 using System.Diagnostics;
+using System.Linq;
 using Newtonsoft.Json;
 
 namespace BRALETOR
@@ -264,40 +265,47 @@ namespace BRALETOR
         {
             // Like the pulse schedule: while it is armed, the single-mode settings, RF buttons,
             // mode selection and export/import are locked.
-            bool on = checkBox_si_sch.Checked;
-            sch = on;
-            if (!on)
+            sch = checkBox_si_sch.Checked;
+            if (!sch)
             {
                 pictureBox7_Click(sender, e);
             }
-            foreach (Control c in new Control[] { label_si_Target_T, textBox_si_Sch_T, button_si_Target_set, label_si_sch, label_si_remainingT, label_si_rt, textBox_si_rt, pictureBox_si_rst })
-            {
-                c.Visible = on;
-            }
-            button_RF.Visible = button_freqUp.Visible = button_freqDown.Visible = !on;
-            foreach (Control c in new Control[] { textBox_Single_CF, comboBox_Single_CF, textBox_Single_stp, comboBox_Single_stp, comboBox_mode, radioButton_Single, radioButton_Sweep, radioButton_Pulse, button_Save })
-            {
-                c.Enabled = !on;
-            }
-            button_Save.BackColor = on ? System.Drawing.Color.Silver : System.Drawing.Color.FromArgb(244, 244, 242);
+            Schedule_Shown(sch,
+                new Control[] { label_si_Target_T, textBox_si_Sch_T, button_si_Target_set, label_si_sch, label_si_remainingT, label_si_rt, textBox_si_rt, pictureBox_si_rst },
+                new Control[] { button_RF, button_freqUp, button_freqDown },
+                new Control[] { textBox_Single_CF, comboBox_Single_CF, textBox_Single_stp, comboBox_Single_stp });
         }
 
         private void checkBox_sw_sch_CheckedChanged(object sender, EventArgs e)
         {
             // The same for the sweep schedule, which also shows the interval between multi-range
             // segments (label8, label9, numericUpDown1).
-            bool on = checkBox_sw_sch.Checked;
-            sch = on;
-            if (!on)
+            sch = checkBox_sw_sch.Checked;
+            if (!sch)
             {
                 pictureBox6_Click(sender, e);
             }
-            foreach (Control c in new Control[] { label_sw_Target_T, textBox_sw_Sch_T, button_sw_Target_set, pictureBox_sw_i, label_sw_sch, label_sw_remainingT, label_sw_rt, textBox_sw_rt, pictureBox_sw_rst, label8, label9, numericUpDown1 })
+            Schedule_Shown(sch,
+                new Control[] { label_sw_Target_T, textBox_sw_Sch_T, button_sw_Target_set, pictureBox_sw_i, label_sw_sch, label_sw_remainingT, label_sw_rt, textBox_sw_rt, pictureBox_sw_rst, label8, label9, numericUpDown1 },
+                new Control[] { button_SwStart, button_SwStop },
+                new Control[] { panel_1, panel_2, panel_3, panel_4, panel_5, panel_Sw_Nfrg, textBox_Sweep_time, comboBox_Sweep_Swt, comboBox_SWtype, radioButton_Sw_CC, radioButton_Sw_FC, textBox_Sweep_NOC2 });
+        }
+
+        /// <summary>
+        /// Shared by the single and sweep schedule boxes: shows the schedule's controls in place of
+        /// the manual ones, and locks the mode's settings, mode selection and export/import.
+        /// </summary>
+        private void Schedule_Shown(bool on, Control[] schedule, Control[] manual, Control[] settings)
+        {
+            foreach (Control c in schedule)
             {
                 c.Visible = on;
             }
-            button_SwStart.Visible = button_SwStop.Visible = !on;
-            foreach (Control c in new Control[] { panel_1, panel_2, panel_3, panel_4, panel_5, panel_Sw_Nfrg, textBox_Sweep_time, comboBox_Sweep_Swt, comboBox_SWtype, radioButton_Sw_CC, radioButton_Sw_FC, textBox_Sweep_NOC2, comboBox_mode, radioButton_Single, radioButton_Sweep, radioButton_Pulse, button_Save })
+            foreach (Control c in manual)
+            {
+                c.Visible = !on;
+            }
+            foreach (Control c in settings.Concat(new Control[] { comboBox_mode, radioButton_Single, radioButton_Sweep, radioButton_Pulse, button_Save }))
             {
                 c.Enabled = !on;
             }
@@ -373,7 +381,7 @@ namespace BRALETOR
         /// </summary>
         private static void OpenLink(string url)
         {
-            if (Type.GetType("Mono.Runtime") != null)
+            if (OnMono)
             {
                 Process.Start("xdg-open", url);
             }

@@ -27,7 +27,7 @@ namespace BRALETOR
                 }
             };
             // Mono's SerialPort never raises DataReceived: there a timer hands on what the device sent.
-            if (Type.GetType("Mono.Runtime") != null)
+            if (OnMono)
             {
                 Timer serialPoll = new Timer(components) { Interval = 20, Enabled = true };
                 serialPoll.Tick += (s, e) =>
@@ -63,6 +63,8 @@ namespace BRALETOR
         private string jsonFilePath;
         private DateTime targetTime, sweepClock;
         private Timer SweepTimer;
+        // Under Mono a timer polls the serial port and links go to xdg-open
+        private static readonly bool OnMono = Type.GetType("Mono.Runtime") != null;
         // Replies from the device not yet ended by ';'
         private string received = "";
         // Long-press delay of the frequency boxes, in ms
