@@ -88,6 +88,14 @@ namespace BRALETOR
         // RF Toggle (ON / OFF) ////////////////
         private void RF_Toggle_1(object sender, EventArgs e)
         {
+            RF_Toggle("1");
+        }
+        private void RF_Toggle_0(object sender, EventArgs e)
+        {
+            RF_Toggle("0");
+        }
+        private void RF_Toggle(string state)
+        {
             try
             {
                 // Commands go out only while portSS is 1. Otherwise the call does nothing and the
@@ -96,27 +104,10 @@ namespace BRALETOR
                 {
                     // The LEDs change only after Write returns. If it throws, the message box
                     // shows the error and the LEDs keep their previous state.
-                    USB1.Write("#RF " + "1" + ";");
+                    USB1.Write("#RF " + state + ";");
 
-                    rfOnLED.Visible = true;
-                    rfOffLED.Visible = false;
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
-        }
-        private void RF_Toggle_0(object sender, EventArgs e)
-        {
-            try
-            {
-                if (portSS == 1)
-                {
-                    USB1.Write("#RF " + "0" + ";");
-
-                    rfOnLED.Visible = false;
-                    rfOffLED.Visible = true;
+                    rfOnLED.Visible = state == "1";
+                    rfOffLED.Visible = state != "1";
                 }
             }
             catch (Exception ex)
