@@ -795,7 +795,7 @@ namespace BRALETOR
                             textBox3_3_FR2.Value = textBox3_3_FR1.Value + 10;
 
                         }
-                        textBox3_2_FR1.ForeColor = Color.Black;
+                        textBox3_3_FR1.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                     else if (comboBox_FR31.SelectedIndex == 1)

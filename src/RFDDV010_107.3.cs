@@ -22,8 +22,8 @@ namespace BRALETOR
                 // the current culture, so the decimal separator round-trips.
                 RG_4_1 = Convert.ToDecimal(textBox4_1_FR1.Value.ToString("0.###"));
                 // The band is accepted when the stop lies above the start and no higher than
-                // _Stop_Freq / 10. Anything else falls to the reset branches below.
-                if (textBox4_1_FR2.Value > textBox4_1_FR1.Value && textBox4_1_FR2.Value <= _Stop_Freq / 10m)
+                // _Stop_Freq. Anything else falls to the reset branches below.
+                if (textBox4_1_FR2.Value > textBox4_1_FR1.Value && textBox4_1_FR2.Value <= _Stop_Freq)
                 {
                     // With no selection (SelectedIndex -1), an accepted band is left untouched,
                     // while the reset branch below uses the 0.02 gap.
@@ -578,7 +578,7 @@ namespace BRALETOR
                         {
                             textBox5_2_FR2.Value = textBox5_2_FR1.Value + 10m;
                         }
-                        textBox5_1_FR1.ForeColor = Color.Black;
+                        textBox5_2_FR1.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                     else if (comboBox_FR51.SelectedIndex == 1)
@@ -587,7 +587,7 @@ namespace BRALETOR
                         {
                             textBox5_2_FR2.Value = textBox5_2_FR1.Value + 0.02m;
                         }
-                        textBox5_1_FR1.ForeColor = Color.Black;
+                        textBox5_2_FR1.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                 }
@@ -619,7 +619,7 @@ namespace BRALETOR
                         {
                             textBox5_2_FR2.Value = textBox5_2_FR1.Value + 10m;
                         }
-                        textBox5_1_FR1.ForeColor = Color.Black;
+                        textBox5_2_FR1.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                     else if (comboBox_FR51.SelectedIndex == 1)
@@ -628,7 +628,7 @@ namespace BRALETOR
                         {
                             textBox5_2_FR2.Value = textBox5_2_FR1.Value + 0.02m;
                         }
-                        textBox5_1_FR1.ForeColor = Color.Black;
+                        textBox5_2_FR1.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                 }
@@ -661,7 +661,7 @@ namespace BRALETOR
                         {
                             textBox5_3_FR2.Value = textBox5_3_FR1.Value + 10m;
                         }
-                        textBox5_1_FR1.ForeColor = Color.Black;
+                        textBox5_3_FR1.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                     else if (comboBox_FR51.SelectedIndex == 1)
@@ -670,7 +670,7 @@ namespace BRALETOR
                         {
                             textBox5_3_FR2.Value = textBox5_3_FR1.Value + 0.02m;
                         }
-                        textBox5_1_FR1.ForeColor = Color.Black;
+                        textBox5_3_FR1.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                 }
@@ -702,7 +702,7 @@ namespace BRALETOR
                         {
                             textBox5_3_FR2.Value = textBox5_3_FR1.Value + 10m;
                         }
-                        textBox5_1_FR2.ForeColor = Color.Black;
+                        textBox5_3_FR2.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                     else if (comboBox_FR51.SelectedIndex == 1)
@@ -711,7 +711,7 @@ namespace BRALETOR
                         {
                             textBox5_3_FR2.Value = textBox5_3_FR1.Value + 0.02m;
                         }
-                        textBox5_1_FR2.ForeColor = Color.Black;
+                        textBox5_3_FR2.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                 }
@@ -744,7 +744,7 @@ namespace BRALETOR
                         {
                             textBox5_4_FR2.Value = textBox5_4_FR1.Value + 10m;
                         }
-                        textBox5_1_FR1.ForeColor = Color.Black;
+                        textBox5_4_FR1.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                     else if (comboBox_FR51.SelectedIndex == 1)
@@ -753,7 +753,7 @@ namespace BRALETOR
                         {
                             textBox5_4_FR2.Value = textBox5_4_FR1.Value + 0.02m;
                         }
-                        textBox5_1_FR1.ForeColor = Color.Black;
+                        textBox5_4_FR1.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                 }
@@ -827,7 +827,7 @@ namespace BRALETOR
                         {
                             textBox5_5_FR2.Value = textBox5_5_FR1.Value + 10m;
                         }
-                        textBox5_1_FR1.ForeColor = Color.Black;
+                        textBox5_5_FR1.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                     else if (comboBox_FR51.SelectedIndex == 1)
@@ -836,7 +836,7 @@ namespace BRALETOR
                         {
                             textBox5_5_FR2.Value = textBox5_5_FR1.Value + 0.02m;
                         }
-                        textBox5_1_FR1.ForeColor = Color.Black;
+                        textBox5_5_FR1.ForeColor = Color.Black;
                         button_SwStart.Enabled = true;
                     }
                 }

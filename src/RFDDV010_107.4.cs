@@ -36,7 +36,7 @@ namespace BRALETOR
                         {
                             textBox5_5_FR2.Value = textBox5_5_FR1.Value + 10;
                         }
-                        textBox5_1_FR1.ForeColor = System.Drawing.Color.Black;
+                        textBox5_5_FR1.ForeColor = System.Drawing.Color.Black;
                         button_SwStart.Enabled = true;
                     }
                     else if (comboBox_FR51.SelectedIndex == 1)
@@ -47,7 +47,7 @@ namespace BRALETOR
                         {
                             textBox5_5_FR2.Value = textBox5_5_FR1.Value + 0.02M;
                         }
-                        textBox5_1_FR1.ForeColor = System.Drawing.Color.Black;
+                        textBox5_5_FR1.ForeColor = System.Drawing.Color.Black;
                         button_SwStart.Enabled = true;
                     }
                 }

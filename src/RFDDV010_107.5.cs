@@ -651,7 +651,13 @@ namespace BRALETOR
             form.AcceptButton = buttonOk;
             form.CancelButton = buttonCancel;
 
-            return form.ShowDialog();
+            DialogResult result = form.ShowDialog();
+            // Disposing the form frees its controls; the two images are freed apart, which also
+            // releases their files.
+            buttonOk.BackgroundImage.Dispose();
+            buttonOpen.BackgroundImage.Dispose();
+            form.Dispose();
+            return result;
         }
 
         /// <summary>

@@ -166,6 +166,7 @@ namespace BRALETOR
 
                     }
                 }
+                openFileDialog.Dispose();
             }
             catch (Exception ex)
             {
@@ -353,10 +354,15 @@ namespace BRALETOR
 
 
 
-            e.Graphics.FillRectangle(new SolidBrush(aBackground), e.Bounds);
-            ControlPaint.DrawBorder(e.Graphics, e.Bounds, aBorder, ButtonBorderStyle.None);
+            using (var aBackBrush = new SolidBrush(aBackground))
+            {
+                e.Graphics.FillRectangle(aBackBrush, e.Bounds);
+            }
+            ControlPaint.DrawBorder(e.Graphics, e.Bounds, aBorder, ButtonBorderStyle.Solid);
             // The text is drawn 2 pixels in from the tip's top-left corner.
             e.Graphics.DrawString(e.ToolTipText, gpsmallfont, aTextBrush, new PointF(2, 2));
+            gpsmallfont.Dispose();
+            aTextBrush.Dispose();
 
         }
 
@@ -376,9 +382,14 @@ namespace BRALETOR
 
 
 
-            e.Graphics.FillRectangle(new SolidBrush(aBackground), e.Bounds);
-            ControlPaint.DrawBorder(e.Graphics, e.Bounds, aBorder, ButtonBorderStyle.None);
+            using (var aBackBrush = new SolidBrush(aBackground))
+            {
+                e.Graphics.FillRectangle(aBackBrush, e.Bounds);
+            }
+            ControlPaint.DrawBorder(e.Graphics, e.Bounds, aBorder, ButtonBorderStyle.Solid);
             e.Graphics.DrawString(e.ToolTipText, gpsmallfont, aTextBrush, new PointF(2, 2));
+            // Brushes.Red is shared and stays undisposed.
+            gpsmallfont.Dispose();
 
         }
         /// <summary>
@@ -402,13 +413,15 @@ namespace BRALETOR
                     stp = Convert.ToDouble(d);
                     // Step = (stop - start) / SW_T. With start 10, stop 110 and SW_T 50, stp is 2.
                     stp = Convert.ToDouble(Convert.ToDouble(stpf.STPF) - Convert.ToDouble(strf.STRF)) / stp;
-                    // With stp 2 this shows 2000. If SW_T is zero, stp becomes infinity or NaN and
-                    // Convert.ToDecimal throws.
-                    textBox_Sweep_stp.Value = Convert.ToDecimal(stp) * 1000;
-                    // This divides the span by stp again, which gives back SW_T: 100 / 2 = 50.
-                    // When start equals stop, stp is 0 and the decimal division throws
-                    // DivideByZeroException.
-                    textBox_No_stp.Value = Convert.ToDecimal(Convert.ToDouble(stpf.STPF) - Convert.ToDouble(strf.STRF)) / Convert.ToDecimal(stp);
+                    // With stp 2 this shows 2000. If SW_T is zero (no device answer yet) or start
+                    // equals stop, there is no step: both fields keep their values and the mode
+                    // setup below still runs.
+                    if (d != 0 && stp != 0)
+                    {
+                        textBox_Sweep_stp.Value = Convert.ToDecimal(stp) * 1000;
+                        // This divides the span by stp again, which gives back SW_T: 100 / 2 = 50.
+                        textBox_No_stp.Value = Convert.ToDecimal(Convert.ToDouble(stpf.STPF) - Convert.ToDouble(strf.STRF)) / Convert.ToDecimal(stp);
+                    }
                     // The stop handler is called directly with this handler's sender and args.
                     button_SwStop_Click(sender, e);
                     // These defaults are applied on every switch into sweep mode. During a recall,

@@ -507,8 +507,8 @@ namespace BRALETOR
                         // stop
                         SW_Stop(sender, e);
                     }
-                    // Runs after either branch above, including right after a restart.
-                    if (sch == false)
+                    // Runs only after the stop branch, which resets Sweep_CC to 0.
+                    if (sch == false && Sweep_CC == 0)
                     {
                         button_SwStop.Enabled = false;
                         button_SwStart.Enabled = true;
@@ -671,7 +671,7 @@ namespace BRALETOR
         {
             while (true)
             {
-
+                await Task.Delay(1);
             }
         }
         private void SweepUI(object sender, int e)
@@ -843,7 +843,8 @@ namespace BRALETOR
 
             portList = SerialPort.GetPortNames();
 
-            // With no ports listed, the form still loads the manual and hooks the wheel handlers.
+            // With no ports listed, or one that fails to open, the form still loads the manual and
+            // hooks the wheel handlers.
             if (portList.Length >= 1)
             {
                 try
@@ -866,7 +867,7 @@ namespace BRALETOR
                     USB1.BaudRate = 230400;
                     USB1.Open();
                     // DTR and RTS are raised only after Open succeeds. A failure in Open goes to
-                    // the outer catch, which returns early in the same way.
+                    // the outer catch, and the status stays red.
                     USB1.DtrEnable = true;
                     USB1.RtsEnable = true;
                     // readPort is cleared before the identify query goes out.
@@ -878,7 +879,6 @@ namespace BRALETOR
                 }
                 catch
                 {
-                    return;
                 }
             }
 

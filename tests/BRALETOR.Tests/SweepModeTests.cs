@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -22,7 +23,12 @@ namespace BRALETOR.Tests
             {
                 rig.Control<RadioButton>("radioButton_Sw_FC").Checked = true;
                 rig.Control<NumericUpDown>("textBox_Sweep_NOC2").Value = 2;
+                int sent = File.ReadAllLines(rig.Log).Length;
                 rig.Control<Button>("button_SwStart").PerformClick();
+                // The restart after the first reported pass keeps Stop usable and Start locked.
+                rig.Until(() => File.ReadAllLines(rig.Log).Length > sent + 4);
+                Assert.True(rig.Control<Button>("button_SwStop").Enabled);
+                Assert.False(rig.Control<Button>("button_SwStart").Enabled);
                 rig.Expect("#STRF 0.001 M;", "#STPF 100 M;", "#SWTM 100 m;", "#TRGR 1;",
                     "#STRF 0.001 M;", "#STPF 100 M;", "#SWTM 100 m;", "#TRGR 1;", "#TRGR 0;");
                 Assert.Equal(2m, rig.Control<NumericUpDown>("textBox_Sweep_NOC1").Value);
@@ -52,6 +58,31 @@ namespace BRALETOR.Tests
                 Assert.True(start.Enabled);
                 Assert.False(readout.Visible);
                 Assert.True(rig.Control<RadioButton>("radioButton_Pulse").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Sweep_mode_opens_before_the_device_answers()
+        {
+            using (var rig = new Rig(silent: true))
+            {
+                rig.Choose("radioButton_Sweep");
+                Assert.True(rig.Control<GroupBox>("panel_SweepMode").Visible);
+                Assert.False(rig.Control<GroupBox>("panel_SingleMode").Visible);
+                Assert.False(rig.Control<Button>("button_RF").Visible);
+            }
+        }
+
+        [Fact]
+        public void A_band_start_keeps_a_valid_stop_up_to_the_limit()
+        {
+            using (var rig = InSweepMode())
+            {
+                rig.Control<ComboBox>("comboBox_SWtype").SelectedIndex = 1;
+                rig.Control<ComboBox>("comboBox_Sw_Nfrg").SelectedIndex = 2;
+                rig.Control<ComboBox>("comboBox_FR41").SelectedIndex = 0;
+                rig.Control<NumericUpDown>("textBox4_1_FR1").Value = 2;
+                Assert.Equal(250m, rig.Control<NumericUpDown>("textBox4_1_FR2").Value);
             }
         }
 
