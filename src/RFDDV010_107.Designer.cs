@@ -28,11 +28,11 @@ namespace BRALETOR
         private System.Windows.Forms.ComboBox comboBoxUnit;
         private System.Windows.Forms.Button button_NEXT;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.TextBox textBox3;
+        private System.Windows.Forms.TextBox textBox_Organization;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.PictureBox pictureBox_constatus1_Green;
-        private System.Windows.Forms.TextBox textBox2;
-        private System.Windows.Forms.Label textBox1;
+        private System.Windows.Forms.TextBox textBox_Equipment;
+        private System.Windows.Forms.Label label_Mandatory;
         private System.Windows.Forms.Label label_Time;
         private System.Windows.Forms.Label label_Sr;
         private System.Windows.Forms.Label label_Temp;
@@ -133,7 +133,7 @@ namespace BRALETOR
         private System.Windows.Forms.Label label_Pulse_CF;
         private System.Windows.Forms.Label label_Pulse_NOC;
         private System.Windows.Forms.Label label_Pulse_Amp;
-        private System.Windows.Forms.Label label_Puse_TOFF;
+        private System.Windows.Forms.Label label_Pulse_TOFF;
         private System.Windows.Forms.Label label_Pulse_TON;
         private System.Windows.Forms.RadioButton radioButton_Pulse_FC;
         private System.Windows.Forms.RadioButton radioButton_Pulse_CC;

@@ -51,8 +51,8 @@ namespace BRALETOR
                         textBox_Humidity.Value = formList.panel1.NumericUpDown2.Value;
                         textBox_Sr.Text = formList.panel1.TextBox1.Text;
                         textBox_EUT.Text = formList.panel1.TextBox2.Text;
-                        textBox2.Text = formList.panel1.TextBox3.Text;
-                        textBox3.Text = formList.panel1.TextBox4.Text;
+                        textBox_Equipment.Text = formList.panel1.TextBox3.Text;
+                        textBox_Organization.Text = formList.panel1.TextBox4.Text;
                         textBox_Comments.Text = formList.panel1.TextBox5.Text;
                         textBox_Tested.Text = formList.panel1.TextBox6.Text;
                         textBox_Approved.Text = formList.panel1.TextBox7.Text;
@@ -311,18 +311,18 @@ namespace BRALETOR
 
         private void pictureBox_si_i_Click(object sender, EventArgs e)
         {
-            // Hovering sets the same tip through pictureBox_P_i_MouseHover.
+            // Hovering sets the same tip through pictureBox_i_MouseHover.
             toolTip2.SetToolTip(pictureBox_si_i,"Time format 24 hours (HH:MM:SS)");
         }
 
         
 
-        private void pictureBox_P_i_Click(object sender, EventArgs e)
+        private void pictureBox_i_Click(object sender, EventArgs e)
         {
             toolTip2.SetToolTip((Control)sender, "Time format 24 hours (HH:MM:SS)");
         }
 
-        private void pictureBox7_Click_1(object sender, EventArgs e)
+        private void pictureBox7_Click(object sender, EventArgs e)
         {
             toolTip1.SetToolTip(pictureBox7, "Pulse Frequency range limit : 1 kHz to 100 MHz.");
         }

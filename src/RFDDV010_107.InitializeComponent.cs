@@ -39,11 +39,11 @@ namespace BRALETOR
             this.comboBoxUnit = new System.Windows.Forms.ComboBox();
             this.button_NEXT = new System.Windows.Forms.Button();
             this.label6 = new System.Windows.Forms.Label();
-            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.textBox_Organization = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.pictureBox_constatus1_Green = new System.Windows.Forms.PictureBox();
-            this.textBox2 = new System.Windows.Forms.TextBox();
-            this.textBox1 = new System.Windows.Forms.Label();
+            this.textBox_Equipment = new System.Windows.Forms.TextBox();
+            this.label_Mandatory = new System.Windows.Forms.Label();
             this.label_Time = new System.Windows.Forms.Label();
             this.label_Sr = new System.Windows.Forms.Label();
             this.label_Temp = new System.Windows.Forms.Label();
@@ -144,7 +144,7 @@ namespace BRALETOR
             this.label_Pulse_CF = new System.Windows.Forms.Label();
             this.label_Pulse_NOC = new System.Windows.Forms.Label();
             this.label_Pulse_Amp = new System.Windows.Forms.Label();
-            this.label_Puse_TOFF = new System.Windows.Forms.Label();
+            this.label_Pulse_TOFF = new System.Windows.Forms.Label();
             this.label_Pulse_TON = new System.Windows.Forms.Label();
             this.radioButton_Pulse_FC = new System.Windows.Forms.RadioButton();
             this.radioButton_Pulse_CC = new System.Windows.Forms.RadioButton();
@@ -586,11 +586,11 @@ namespace BRALETOR
             this.groupBox2.Controls.Add(this.comboBoxUnit);
             this.groupBox2.Controls.Add(this.button_NEXT);
             this.groupBox2.Controls.Add(this.label6);
-            this.groupBox2.Controls.Add(this.textBox3);
+            this.groupBox2.Controls.Add(this.textBox_Organization);
             this.groupBox2.Controls.Add(this.label1);
             this.groupBox2.Controls.Add(this.pictureBox_constatus1_Green);
-            this.groupBox2.Controls.Add(this.textBox2);
-            this.groupBox2.Controls.Add(this.textBox1);
+            this.groupBox2.Controls.Add(this.textBox_Equipment);
+            this.groupBox2.Controls.Add(this.label_Mandatory);
             this.groupBox2.Controls.Add(this.label_Time);
             this.groupBox2.Controls.Add(this.label_Sr);
             this.groupBox2.Controls.Add(this.label_Temp);
@@ -680,15 +680,15 @@ namespace BRALETOR
             this.label6.TabIndex = 172;
             this.label6.Text = "Organization Name :";
             // 
-            // textBox3
+            // textBox_Organization
             // 
-            this.textBox3.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBox3.Location = new System.Drawing.Point(33, 327);
-            this.textBox3.MaxLength = 50;
-            this.textBox3.Multiline = true;
-            this.textBox3.Name = "textBox3";
-            this.textBox3.Size = new System.Drawing.Size(385, 25);
-            this.textBox3.TabIndex = 171;
+            this.textBox_Organization.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox_Organization.Location = new System.Drawing.Point(33, 327);
+            this.textBox_Organization.MaxLength = 50;
+            this.textBox_Organization.Multiline = true;
+            this.textBox_Organization.Name = "textBox_Organization";
+            this.textBox_Organization.Size = new System.Drawing.Size(385, 25);
+            this.textBox_Organization.TabIndex = 171;
             // 
             // label1
             // 
@@ -715,27 +715,27 @@ namespace BRALETOR
             this.pictureBox_constatus1_Green.Visible = false;
             this.pictureBox_constatus1_Green.Click += new System.EventHandler(this.pictureBox_constatus1_Green_Click);
             // 
-            // textBox2
+            // textBox_Equipment
             // 
-            this.textBox2.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBox2.Location = new System.Drawing.Point(33, 260);
-            this.textBox2.MaxLength = 50;
-            this.textBox2.Multiline = true;
-            this.textBox2.Name = "textBox2";
-            this.textBox2.Size = new System.Drawing.Size(385, 25);
-            this.textBox2.TabIndex = 169;
+            this.textBox_Equipment.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox_Equipment.Location = new System.Drawing.Point(33, 260);
+            this.textBox_Equipment.MaxLength = 50;
+            this.textBox_Equipment.Multiline = true;
+            this.textBox_Equipment.Name = "textBox_Equipment";
+            this.textBox_Equipment.Size = new System.Drawing.Size(385, 25);
+            this.textBox_Equipment.TabIndex = 169;
             // 
-            // textBox1
+            // label_Mandatory
             // 
-            this.textBox1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.textBox1.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBox1.ForeColor = System.Drawing.Color.Red;
-            this.textBox1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.textBox1.Location = new System.Drawing.Point(320, 597);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(129, 17);
-            this.textBox1.TabIndex = 164;
-            this.textBox1.Text = "* Mandatory details";
+            this.label_Mandatory.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.label_Mandatory.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_Mandatory.ForeColor = System.Drawing.Color.Red;
+            this.label_Mandatory.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.label_Mandatory.Location = new System.Drawing.Point(320, 597);
+            this.label_Mandatory.Name = "label_Mandatory";
+            this.label_Mandatory.Size = new System.Drawing.Size(129, 17);
+            this.label_Mandatory.TabIndex = 164;
+            this.label_Mandatory.Text = "* Mandatory details";
             // 
             // label_Time
             // 

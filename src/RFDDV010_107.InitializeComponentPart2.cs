@@ -159,7 +159,7 @@ namespace BRALETOR
             this.button_Save.Size = new System.Drawing.Size(27, 23);
             this.button_Save.TabIndex = 186;
             this.button_Save.UseVisualStyleBackColor = true;
-            this.button_Save.Click += new System.EventHandler(this.butto_Save_Click);
+            this.button_Save.Click += new System.EventHandler(this.button_Save_Click);
             this.button_Save.MouseHover += new System.EventHandler(this.button_Save_MouseHover);
             // 
             // groupBox1
@@ -758,7 +758,7 @@ namespace BRALETOR
             this.panel_PulseMode.Controls.Add(this.label_Pulse_CF);
             this.panel_PulseMode.Controls.Add(this.label_Pulse_NOC);
             this.panel_PulseMode.Controls.Add(this.label_Pulse_Amp);
-            this.panel_PulseMode.Controls.Add(this.label_Puse_TOFF);
+            this.panel_PulseMode.Controls.Add(this.label_Pulse_TOFF);
             this.panel_PulseMode.Controls.Add(this.label_Pulse_TON);
             this.panel_PulseMode.Controls.Add(this.radioButton_Pulse_FC);
             this.panel_PulseMode.Controls.Add(this.radioButton_Pulse_CC);
@@ -782,7 +782,7 @@ namespace BRALETOR
             this.pictureBox7.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox7.TabIndex = 194;
             this.pictureBox7.TabStop = false;
-            this.pictureBox7.Click += new System.EventHandler(this.pictureBox7_Click_1);
+            this.pictureBox7.Click += new System.EventHandler(this.pictureBox7_Click);
             this.pictureBox7.MouseHover += new System.EventHandler(this.pictureBox7_MouseHover);
             // 
             // label20
@@ -857,8 +857,8 @@ namespace BRALETOR
             this.pictureBox_P_i.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox_P_i.TabIndex = 158;
             this.pictureBox_P_i.TabStop = false;
-            this.pictureBox_P_i.Click += new System.EventHandler(this.pictureBox_P_i_Click);
-            this.pictureBox_P_i.MouseHover += new System.EventHandler(this.pictureBox_P_i_MouseHover);
+            this.pictureBox_P_i.Click += new System.EventHandler(this.pictureBox_i_Click);
+            this.pictureBox_P_i.MouseHover += new System.EventHandler(this.pictureBox_i_MouseHover);
             // 
             // label_P_Target_T
             // 
@@ -898,8 +898,8 @@ namespace BRALETOR
             this.textBox_P_Sch_T.TabIndex = 155;
             this.textBox_P_Sch_T.Text = "00:00:00";
             this.textBox_P_Sch_T.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.textBox_P_Sch_T.TextChanged += new System.EventHandler(this.textBox_P_Sch_T_TextChanged);
-            this.textBox_P_Sch_T.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_P_Sch_T_KeyPress);
+            this.textBox_P_Sch_T.TextChanged += new System.EventHandler(this.textBox_Sch_T_TextChanged);
+            this.textBox_P_Sch_T.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_Sch_T_KeyPress);
             // 
             // checkBox_p_sch
             // 
@@ -1116,7 +1116,7 @@ namespace BRALETOR
             this.textBox_Pulse_CF.TabIndex = 142;
             this.textBox_Pulse_CF.ValueChanged += new System.EventHandler(this.textBox_Pulse_CF_ValueChanged);
             this.textBox_Pulse_CF.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox_Pulse_CF_MouseDown);
-            this.textBox_Pulse_CF.MouseUp += new System.Windows.Forms.MouseEventHandler(this.TextBox_Pulse_CF_MouseUp);
+            this.textBox_Pulse_CF.MouseUp += new System.Windows.Forms.MouseEventHandler(this.textBox_Pulse_CF_MouseUp);
             // 
             // button_Pulse_Start
             // 

@@ -63,18 +63,18 @@ namespace BRALETOR
             label_Pulse_Amp.Text = "Amplitude    :                                           dBm";
             label_Pulse_Amp.TextAlign = ContentAlignment.MiddleLeft;
             // 
-            // label_Puse_TOFF
+            // label_Pulse_TOFF
             // 
-            label_Puse_TOFF.BackColor = Color.WhiteSmoke;
-            label_Puse_TOFF.BorderStyle = BorderStyle.Fixed3D;
-            label_Puse_TOFF.Font = new Font("Segoe UI", 12F);
-            label_Puse_TOFF.ForeColor = Color.Black;
-            label_Puse_TOFF.ImeMode = ImeMode.NoControl;
-            label_Puse_TOFF.Location = new Point(29, 147);
-            label_Puse_TOFF.Name = "label_Puse_TOFF";
-            label_Puse_TOFF.Size = new Size(438, 29);
-            label_Puse_TOFF.TabIndex = 135;
-            label_Puse_TOFF.Text = "T (Off) :";
+            label_Pulse_TOFF.BackColor = Color.WhiteSmoke;
+            label_Pulse_TOFF.BorderStyle = BorderStyle.Fixed3D;
+            label_Pulse_TOFF.Font = new Font("Segoe UI", 12F);
+            label_Pulse_TOFF.ForeColor = Color.Black;
+            label_Pulse_TOFF.ImeMode = ImeMode.NoControl;
+            label_Pulse_TOFF.Location = new Point(29, 147);
+            label_Pulse_TOFF.Name = "label_Pulse_TOFF";
+            label_Pulse_TOFF.Size = new Size(438, 29);
+            label_Pulse_TOFF.TabIndex = 135;
+            label_Pulse_TOFF.Text = "T (Off) :";
             // 
             // label_Pulse_TON
             // 
@@ -190,7 +190,7 @@ namespace BRALETOR
             this.label_si_rt.TabIndex = 164;
             this.label_si_rt.Text = "Time Left :";
             this.label_si_rt.TextAlign = ContentAlignment.MiddleCenter;
-            this.label_si_rt.Click += new EventHandler(this.label11_Click);
+            this.label_si_rt.Click += new EventHandler(this.label_si_rt_Click);
             //
             // label_si_remainingT
             //
@@ -214,7 +214,7 @@ namespace BRALETOR
             this.pictureBox_si_rst.SizeMode = PictureBoxSizeMode.Zoom;
             this.pictureBox_si_rst.TabIndex = 162;
             this.pictureBox_si_rst.TabStop = false;
-            this.pictureBox_si_rst.Click += new EventHandler(this.pictureBox7_Click);
+            this.pictureBox_si_rst.Click += new EventHandler(this.pictureBox_si_rst_Click);
             // 
             // pictureBox_si_i 
             // 
@@ -226,7 +226,7 @@ namespace BRALETOR
             this.pictureBox_si_i.TabIndex = 134;
             this.pictureBox_si_i.TabStop = false;
             this.pictureBox_si_i.Click += new EventHandler(this.pictureBox_si_i_Click);
-            this.pictureBox_si_i.MouseHover += new EventHandler(this.pictureBox_P_i_MouseHover);
+            this.pictureBox_si_i.MouseHover += new EventHandler(this.pictureBox_i_MouseHover);
             //
             // label_si_Target_T
             //
@@ -267,8 +267,8 @@ namespace BRALETOR
             this.textBox_si_Sch_T.TabIndex = 131;
             this.textBox_si_Sch_T.Text = "00:00:00";
             this.textBox_si_Sch_T.TextAlign = HorizontalAlignment.Center;
-            this.textBox_si_Sch_T.TextChanged += new EventHandler(this.textBox_P_Sch_T_TextChanged);
-            this.textBox_si_Sch_T.KeyPress += new KeyPressEventHandler(this.textBox_P_Sch_T_KeyPress);
+            this.textBox_si_Sch_T.TextChanged += new EventHandler(this.textBox_Sch_T_TextChanged);
+            this.textBox_si_Sch_T.KeyPress += new KeyPressEventHandler(this.textBox_Sch_T_KeyPress);
             // 
             // checkBox_si_sch 
             // 
@@ -884,7 +884,7 @@ namespace BRALETOR
             this.pictureBox_sw_rst.SizeMode = PictureBoxSizeMode.Zoom;
             this.pictureBox_sw_rst.TabIndex = 161;
             this.pictureBox_sw_rst.TabStop = false;
-            this.pictureBox_sw_rst.Click += new EventHandler(this.pictureBox6_Click);
+            this.pictureBox_sw_rst.Click += new EventHandler(this.pictureBox_sw_rst_Click);
             // 
             // textBox_Sweep_time 
             // 
@@ -920,8 +920,8 @@ namespace BRALETOR
             this.pictureBox_sw_i.SizeMode = PictureBoxSizeMode.Zoom;
             this.pictureBox_sw_i.TabIndex = 129;
             this.pictureBox_sw_i.TabStop = false;
-            this.pictureBox_sw_i.Click += new EventHandler(this.pictureBox_P_i_Click);
-            this.pictureBox_sw_i.MouseHover += new EventHandler(this.pictureBox_P_i_MouseHover);
+            this.pictureBox_sw_i.Click += new EventHandler(this.pictureBox_i_Click);
+            this.pictureBox_sw_i.MouseHover += new EventHandler(this.pictureBox_i_MouseHover);
             // 
             // textBox_Sweep_amp 
             // 
@@ -1052,8 +1052,8 @@ namespace BRALETOR
             this.textBox_sw_Sch_T.TabIndex = 124;
             this.textBox_sw_Sch_T.Text = "00:00:00";
             this.textBox_sw_Sch_T.TextAlign = HorizontalAlignment.Center;
-            this.textBox_sw_Sch_T.TextChanged += new EventHandler(this.textBox_P_Sch_T_TextChanged);
-            this.textBox_sw_Sch_T.KeyPress += new KeyPressEventHandler(this.textBox_P_Sch_T_KeyPress);
+            this.textBox_sw_Sch_T.TextChanged += new EventHandler(this.textBox_Sch_T_TextChanged);
+            this.textBox_sw_Sch_T.KeyPress += new KeyPressEventHandler(this.textBox_Sch_T_KeyPress);
             // 
             // label_SweepAMPL 
             // 

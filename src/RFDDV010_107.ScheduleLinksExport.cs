@@ -86,7 +86,7 @@ namespace BRALETOR
             }
         }
 
-        private void textBox_P_Sch_T_TextChanged(object sender, EventArgs e)
+        private void textBox_Sch_T_TextChanged(object sender, EventArgs e)
         {
 
 
@@ -132,7 +132,7 @@ namespace BRALETOR
             }
         }
 
-        private void textBox_P_Sch_T_KeyPress(object sender, KeyPressEventArgs e)
+        private void textBox_Sch_T_KeyPress(object sender, KeyPressEventArgs e)
         {
 
             // Eight characters is the full "HH:MM:SS" length. Only digits and Backspace get
@@ -148,7 +148,7 @@ namespace BRALETOR
             }
         }
 
-        private void pictureBox_P_i_MouseHover(object sender, EventArgs e)
+        private void pictureBox_i_MouseHover(object sender, EventArgs e)
         {
             toolTip2.SetToolTip((Control)sender, "Time format 24 hours (HH:MM:SS)");
         }
@@ -165,7 +165,7 @@ namespace BRALETOR
 
         private void button_sw_Target_set_Click(object sender, EventArgs e)
         {
-            // The interval between multi-range segments is locked too; pictureBox6_Click unlocks it.
+            // The interval between multi-range segments is locked too; pictureBox_sw_rst_Click unlocks it.
             if (Target_set(textBox_sw_Sch_T, button_sw_Target_set, checkBox_sw_sch))
             {
                 numericUpDown1.Enabled = false;
@@ -255,7 +255,7 @@ namespace BRALETOR
             }
             else if (rfCounter == 0)
             {
-                // RF goes on once; pictureBox7_Click clears rfCounter.
+                // RF goes on once; pictureBox_si_rst_Click clears rfCounter.
                 rfCounter++;
                 RF_Toggle_1(sender, e);
             }
@@ -268,7 +268,7 @@ namespace BRALETOR
             sch = checkBox_si_sch.Checked;
             if (!sch)
             {
-                pictureBox7_Click(sender, e);
+                pictureBox_si_rst_Click(sender, e);
             }
             Schedule_Shown(sch,
                 new Control[] { label_si_Target_T, textBox_si_Sch_T, button_si_Target_set, label_si_sch, label_si_remainingT, label_si_rt, textBox_si_rt, pictureBox_si_rst },
@@ -283,7 +283,7 @@ namespace BRALETOR
             sch = checkBox_sw_sch.Checked;
             if (!sch)
             {
-                pictureBox6_Click(sender, e);
+                pictureBox_sw_rst_Click(sender, e);
             }
             Schedule_Shown(sch,
                 new Control[] { label_sw_Target_T, textBox_sw_Sch_T, button_sw_Target_set, pictureBox_sw_i, label_sw_sch, label_sw_remainingT, label_sw_rt, textBox_sw_rt, pictureBox_sw_rst, label8, label9, numericUpDown1 },
@@ -312,7 +312,7 @@ namespace BRALETOR
             button_Save.BackColor = on ? System.Drawing.Color.Silver : System.Drawing.Color.FromArgb(244, 244, 242);
         }
 
-        private async void pictureBox6_Click(object sender, EventArgs e)
+        private async void pictureBox_sw_rst_Click(object sender, EventArgs e)
         {
             // timer2 is shared by the pulse, sweep and single schedules, so every reset stops it
             // whatever schedule started it.
@@ -332,7 +332,7 @@ namespace BRALETOR
             button_SwStop_Click(sender, e);
         }
 
-        private void pictureBox7_Click(object sender, EventArgs e)
+        private void pictureBox_si_rst_Click(object sender, EventArgs e)
         {
             timer2.Stop();
             button_si_Target_set.Enabled = true;
@@ -349,7 +349,7 @@ namespace BRALETOR
             rfCounter = 0;
         }
 
-        private void label11_Click(object sender, EventArgs e)
+        private void label_si_rt_Click(object sender, EventArgs e)
         {
 
         }
@@ -524,7 +524,7 @@ namespace BRALETOR
             }
         }
 
-        private void TextBox_Pulse_CF_MouseUp(object sender, MouseEventArgs e)
+        private void textBox_Pulse_CF_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -548,7 +548,7 @@ namespace BRALETOR
 
         }
 
-        private void butto_Save_Click(object sender, EventArgs e)
+        private void button_Save_Click(object sender, EventArgs e)
         {
             // All three button captions are empty; the buttons show only their images. Export
             // returns OK, Import returns Yes, and Cancel, Esc or closing the window returns
@@ -690,9 +690,9 @@ namespace BRALETOR
                     Form.panel1.TextBox2 = new SaveIntoMemory.TextBox();
                     Form.panel1.TextBox2.Text = textBox_EUT.Text;
                     Form.panel1.TextBox3 = new SaveIntoMemory.TextBox();
-                    Form.panel1.TextBox3.Text = textBox2.Text;
+                    Form.panel1.TextBox3.Text = textBox_Equipment.Text;
                     Form.panel1.TextBox4 = new SaveIntoMemory.TextBox();
-                    Form.panel1.TextBox4.Text = textBox3.Text;
+                    Form.panel1.TextBox4.Text = textBox_Organization.Text;
                     Form.panel1.TextBox5 = new SaveIntoMemory.TextBox();
                     Form.panel1.TextBox5.Text = textBox_Comments.Text;
                     Form.panel1.TextBox6 = new SaveIntoMemory.TextBox();

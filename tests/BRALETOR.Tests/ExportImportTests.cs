@@ -19,7 +19,7 @@ namespace BRALETOR.Tests
             "comboBoxUnit", "comboBox_Single_CF", "comboBox_Single_stp", "comboBox_SWtype", "comboBox_Sw_Nfrg", "comboBox_FR31", "comboBox_Sweep_Swt",
             "comboBox_Pulse_CF", "comboBox_Pulse_Ton", "comboBox_Pulse_Toff"
         };
-        private static readonly string[] Texts = { "textBox_Sr", "textBox_EUT", "textBox2", "textBox3", "textBox_Comments", "textBox_Tested", "textBox_Approved" };
+        private static readonly string[] Texts = { "textBox_Sr", "textBox_EUT", "textBox_Equipment", "textBox_Organization", "textBox_Comments", "textBox_Tested", "textBox_Approved" };
         private static readonly string[] Radios = { "radioButton_Single", "radioButton_Sweep", "radioButton_Pulse", "radioButton_Pulse_CC", "radioButton_Pulse_FC" };
 
         private static string State(Rig rig)
