@@ -409,14 +409,13 @@ namespace BRALETOR
                     PULSE = false;    
                     strf.STRF = textBox1_1_FR1.Value.ToString();
                     stpf.STPF = textBox1_1_FR2.Value.ToString();
-                    double d = Convert.ToDouble(SW_T);
-                    stp = Convert.ToDouble(d);
+                    stp = Convert.ToDouble(SW_T);
                     // Step = (stop - start) / SW_T. With start 10, stop 110 and SW_T 50, stp is 2.
-                    stp = Convert.ToDouble(Convert.ToDouble(stpf.STPF) - Convert.ToDouble(strf.STRF)) / stp;
+                    stp = (Convert.ToDouble(stpf.STPF) - Convert.ToDouble(strf.STRF)) / stp;
                     // With stp 2 this shows 2000. If SW_T is zero (no device answer yet) or start
                     // equals stop, there is no step: both fields keep their values and the mode
                     // setup below still runs.
-                    if (d != 0 && stp != 0)
+                    if (SW_T != 0 && stp != 0)
                     {
                         textBox_Sweep_stp.Value = Convert.ToDecimal(stp) * 1000;
                         // This divides the span by stp again, which gives back SW_T: 100 / 2 = 50.

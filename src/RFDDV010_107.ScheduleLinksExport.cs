@@ -94,11 +94,9 @@ namespace BRALETOR
             TextBox textBox = (TextBox)sender;
             try
             {
-                string Stimetxt = textBox.Text;
-
                 // Only a full 8-character "HH:MM:SS" value is checked; partial input is left alone
                 // while typing. An invalid full value is replaced with the latest valid time.
-                if (textBox.Text.Length == 8 && !IsValidTime(Stimetxt))
+                if (textBox.Text.Length == 8 && !IsValidTime(textBox.Text))
                 {
                     MessageBox.Show(" Please enter a valid time.\n Valid input time is between '00:00:00' to '23:59:59'.", "Invalid time value.", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     textBox.Text = "23:59:59";

@@ -215,14 +215,12 @@ namespace BRALETOR
                 // values are not overwritten by this recalculation.
                 if (!memRecall)
                 {
-                    double swtm2 = Convert.ToDouble(SW_T);
-                    stp = swtm2;
+                    stp = Convert.ToDouble(SW_T);
                     // The step is the frequency span divided by sweep time. For example, STRF =
                     // 100, STPF = 1100 and SW_T = 500 give stp = 2. The step box then shows 2000
                     // and the step count is 1000 / 2 = 500.
                     stp = (Convert.ToDouble(stpf.STPF) - Convert.ToDouble(strf.STRF)) / stp;
-                    double stpx = stp;
-                    textBox_Sweep_stp.Value = Convert.ToDecimal(stpx) * 1000;
+                    textBox_Sweep_stp.Value = Convert.ToDecimal(stp) * 1000;
                     // If STPF equals STRF, stp is 0 and this decimal division throws
                     // DivideByZeroException, which is shown with the caption "swtm". Both strings
                     // are parsed with the current culture.
@@ -309,14 +307,14 @@ namespace BRALETOR
                 {
                     // Shows the segment about to be sent. It is set before multi_cntr is
                     // incremented, so the first click shows 1.
-                    textBox_Sweep_NOC1.Value = Convert.ToDecimal(multi_cntr) + 1;
+                    textBox_Sweep_NOC1.Value = multi_cntr + 1;
 
                     // Nfrg index 0, 1, 2 and 3 select 2, 3, 4 and 5 segments, using the RG_2_*,
                     // RG_3_*, RG_4_* and RG_5_* pairs respectively. Each call advances one
                     // segment.
                     if (comboBox_Sw_Nfrg.SelectedIndex == 0)
                     {
-                        multi_cntr = ++multi_cntr;
+                        multi_cntr++;
                         switch (multi_cntr)
                         {
                             case 1:
@@ -352,7 +350,7 @@ namespace BRALETOR
                     }
                     else if (comboBox_Sw_Nfrg.SelectedIndex == 1)
                     {
-                        multi_cntr = ++multi_cntr;
+                        multi_cntr++;
                         switch (multi_cntr)
                         {
                             case 1:
@@ -399,7 +397,7 @@ namespace BRALETOR
                     }
                     else if (comboBox_Sw_Nfrg.SelectedIndex == 2)
                     {
-                        multi_cntr = ++multi_cntr;
+                        multi_cntr++;
                         switch (multi_cntr)
                         {
                             case 1:
@@ -458,7 +456,7 @@ namespace BRALETOR
                     }
                     else if (comboBox_Sw_Nfrg.SelectedIndex == 3)
                     {
-                        multi_cntr = ++multi_cntr;
+                        multi_cntr++;
                         switch (multi_cntr)
                         {
                             case 1:
@@ -677,7 +675,6 @@ namespace BRALETOR
             {
 
                 // P_CF is always held in unit-0 terms, and index 1 is multiplied by 1000.
-                P_CF = textBox_Pulse_CF.Value;
                 if (comboBox_Pulse_CF.SelectedIndex == 0)
                 {
                     P_CF = textBox_Pulse_CF.Value;

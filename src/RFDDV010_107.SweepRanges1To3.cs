@@ -172,8 +172,7 @@ namespace BRALETOR
                 // If SW_T is zero, stp becomes infinite and Convert.ToDecimal throws. If the span
                 // is zero, the decimal division below throws. Either way the catch swallows it and
                 // both step fields keep their previous values.
-                double sw_Time = Convert.ToDouble(SW_T);
-                stp = Convert.ToDouble(sw_Time);
+                stp = Convert.ToDouble(SW_T);
                 // Step size is the span divided by SW_T. With start 1, stop 1000 and SW_T 100:
                 // (1000 - 1) / 100 = 9.99, shown as 9990 after the ×1000 below. The count divides
                 // the span by that step again, so it comes back to SW_T (999 / 9.99 = 100).
@@ -241,8 +240,7 @@ namespace BRALETOR
                     }
 
                 }
-                double sw_Time = Convert.ToDouble(SW_T);
-                stp = Convert.ToDouble(sw_Time);
+                stp = Convert.ToDouble(SW_T);
                 stp = (Convert.ToDouble(stpf.STPF) - Convert.ToDouble(strf.STRF)) / stp;
                 textBox_Sweep_stp.Value = (Convert.ToDecimal(stp)) * 1000;
                 textBox_No_stp.Value = (Convert.ToDecimal(Convert.ToDouble(stpf.STPF) - Convert.ToDouble(strf.STRF)) / (Convert.ToDecimal(stp))); 
@@ -515,10 +513,6 @@ namespace BRALETOR
 
             try
             {
-                RG_2_1 = RG_2_1;
-                RG_2_2 = RG_2_2;
-                RG_2_3 = RG_2_3;
-                RG_2_4 = RG_2_4;
                 if (comboBox_FR21.SelectedIndex == 1)
                 {
                     textBox2_1_FR1.DecimalPlaces = 3;
@@ -883,12 +877,6 @@ namespace BRALETOR
 
             try
             {
-                RG_3_1 = RG_3_1;
-                RG_3_2 = RG_3_2;
-                RG_3_3 = RG_3_3;
-                RG_3_4 = RG_3_4;
-                RG_3_5 = RG_3_5;
-                RG_3_6 = RG_3_6;
                 if (comboBox_FR31.SelectedIndex == 1)
                 {
                     textBox3_1_FR1.DecimalPlaces = 3;

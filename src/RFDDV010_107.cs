@@ -502,7 +502,7 @@ namespace BRALETOR
                     }
                     else
                     {
-                        textBox_Sweep_NOC1.Value = Convert.ToDecimal(Sweep_CC) + 1;
+                        textBox_Sweep_NOC1.Value = Sweep_CC + 1;
                         Sweep_CC = 0;
                         // stop
                         SW_Stop(sender, e);
@@ -745,8 +745,7 @@ namespace BRALETOR
         {
             // The relative file name resolves against the current directory. Play returns at once,
             // so the message box appears while the sound plays.
-            SoundPlayer SP4 = new SoundPlayer("Device_Conn.wav");
-            SP4.Play();
+            new SoundPlayer("Device_Conn.wav").Play();
             this.Select();
             MessageBox.Show("Device recognized successfully.", "Connection Status", MessageBoxButtons.OK, MessageBoxIcon.Information);
             pictureBox_constatus1_Red.Visible = false;
@@ -773,47 +772,47 @@ namespace BRALETOR
                 // Each group splits 1.._Stop_Freq into equal bands. A band ends 1 below where the
                 // next starts, so neighbours never share a value. With _Stop_Freq 1000 the two
                 // bands are 1–499 and 500–1000.
-                RG_2_2 = _Stop_Freq * Convert.ToDecimal(0.5) - 1;
-                RG_2_3 = _Stop_Freq * Convert.ToDecimal(0.5);
+                RG_2_2 = _Stop_Freq * 0.5m - 1;
+                RG_2_3 = _Stop_Freq * 0.5m;
                 RG_2_4 = _Stop_Freq;
 
                 RG_3_1 = _Start_Freq;
                 // Thirds use 0.33 and 0.66, so with 1000 the bands are 1–329, 330–659 and
                 // 660–1000.
-                RG_3_2 = _Stop_Freq * Convert.ToDecimal(0.33) - 1;
-                RG_3_3 = _Stop_Freq * Convert.ToDecimal(0.33);
-                RG_3_4 = _Stop_Freq * Convert.ToDecimal(0.66) - 1;
-                RG_3_5 = _Stop_Freq * Convert.ToDecimal(0.66);
+                RG_3_2 = _Stop_Freq * 0.33m - 1;
+                RG_3_3 = _Stop_Freq * 0.33m;
+                RG_3_4 = _Stop_Freq * 0.66m - 1;
+                RG_3_5 = _Stop_Freq * 0.66m;
                 RG_3_6 = _Stop_Freq;
 
                 RG_4_1 = _Start_Freq;
                 // Quarters with 1000: 1–249, 250–499, 500–749 and 750–1000.
-                RG_4_2 = _Stop_Freq * Convert.ToDecimal(0.25) - 1;
-                RG_4_3 = _Stop_Freq * Convert.ToDecimal(0.25);
-                RG_4_4 = _Stop_Freq * Convert.ToDecimal(0.5) - 1;
-                RG_4_5 = _Stop_Freq * Convert.ToDecimal(0.5);
-                RG_4_6 = _Stop_Freq * Convert.ToDecimal(0.75) - 1;
-                RG_4_7 = _Stop_Freq * Convert.ToDecimal(0.75);
+                RG_4_2 = _Stop_Freq * 0.25m - 1;
+                RG_4_3 = _Stop_Freq * 0.25m;
+                RG_4_4 = _Stop_Freq * 0.5m - 1;
+                RG_4_5 = _Stop_Freq * 0.5m;
+                RG_4_6 = _Stop_Freq * 0.75m - 1;
+                RG_4_7 = _Stop_Freq * 0.75m;
                 RG_4_8 = _Stop_Freq;
 
                 RG_5_1 = _Start_Freq;
                 // Fifths with 1000: 1–199, 200–399, 400–599, 600–799 and 800–1000.
-                RG_5_2 = _Stop_Freq * Convert.ToDecimal(0.2) - 1;
-                RG_5_3 = _Stop_Freq * Convert.ToDecimal(0.2);
-                RG_5_4 = _Stop_Freq * Convert.ToDecimal(0.4) - 1;
-                RG_5_5 = _Stop_Freq * Convert.ToDecimal(0.4);
-                RG_5_6 = _Stop_Freq * Convert.ToDecimal(0.6) - 1;
-                RG_5_7 = _Stop_Freq * Convert.ToDecimal(0.6);
-                RG_5_8 = _Stop_Freq * Convert.ToDecimal(0.8) - 1;
-                RG_5_9 = _Stop_Freq * Convert.ToDecimal(0.8);
+                RG_5_2 = _Stop_Freq * 0.2m - 1;
+                RG_5_3 = _Stop_Freq * 0.2m;
+                RG_5_4 = _Stop_Freq * 0.4m - 1;
+                RG_5_5 = _Stop_Freq * 0.4m;
+                RG_5_6 = _Stop_Freq * 0.6m - 1;
+                RG_5_7 = _Stop_Freq * 0.6m;
+                RG_5_8 = _Stop_Freq * 0.8m - 1;
+                RG_5_9 = _Stop_Freq * 0.8m;
                 RG_5_10 = _Stop_Freq;
 
                 SI_CF = _Start_Freq;
-                SI_ST = Convert.ToDecimal(1000);
-                SW_T = Convert.ToDecimal(2000);
+                SI_ST = 1000;
+                SW_T = 2000;
                 P_CF = _Start_Freq;
-                T_ON = Convert.ToDecimal(1000);
-                T_OFF = Convert.ToDecimal(1000);
+                T_ON = 1000;
+                T_OFF = 1000;
 
                 comboBox_Single_CF.SelectedIndex = 0;
 
@@ -882,9 +881,7 @@ namespace BRALETOR
                 }
             }
 
-            String q = AppDomain.CurrentDomain.BaseDirectory + @"\RFDDV010-107.pdf";
-
-            PDF_UserManual.LoadFile(q);
+            PDF_UserManual.LoadFile(AppDomain.CurrentDomain.BaseDirectory + @"\RFDDV010-107.pdf");
 
             textBox_Single_CF.MouseWheel += Ctl_MouseWheel;
             textBox_Pulse_CF.MouseWheel += Ctl_MouseWheel;
