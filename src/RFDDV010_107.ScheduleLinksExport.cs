@@ -626,7 +626,7 @@ namespace BRALETOR
             buttonOpen.TextAlign = ContentAlignment.BottomCenter;
 
             buttonOk.SetBounds(st1, 60, 55, 70);
-            buttonCancel.SetBounds(st1 + Delay, 60, 75, 50);
+            buttonCancel.SetBounds(st1 + 500, 60, 75, 50);
             buttonOpen.SetBounds(st1 + 130, 60, 55, 70);
 
             label.AutoSize = true;

@@ -564,11 +564,11 @@ namespace BRALETOR
                     textBox2_1_FR2.Maximum = (_Stop_Freq);
                     textBox2_2_FR2.Maximum = (_Stop_Freq);
 
-                    // kHz defaults are 1–Delay, then 501–1000. Delay must lie within FR2's bounds.
-                    // Otherwise the setter throws, the catch ends the handler, and the second row
-                    // keeps its old values.
+                    // kHz defaults are 1–500, then 501–1000. A default outside its box's bounds
+                    // makes the setter throw, the catch ends the handler, and the later rows keep
+                    // their old values.
                     textBox2_1_FR1.Value = 1;
-                    textBox2_1_FR2.Value = Delay;
+                    textBox2_1_FR2.Value = 500;
                     textBox2_2_FR1.Value = 501;
                     textBox2_2_FR2.Value = 1000;
                 }
